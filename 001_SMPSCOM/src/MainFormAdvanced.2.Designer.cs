@@ -4,10 +4,6 @@ namespace SMPS_COM
 {
 	public partial class MainFormAdvanced
 	{
-		/// <summary>
-		/// The System.ComponentModel.IContainer type variable components.
-		/// </summary>
-		public System.ComponentModel.IContainer components;
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();

@@ -15,7 +15,7 @@ namespace SMPS_COM
         {
             switch (Program.converter_type)
             {
-                case Program.converter_type_t._3300W_PSFB:
+                case converter_type_t._3300W_PSFB:
                     {
                         l_converter.Text = "PSFB 3300W";
 
@@ -46,7 +46,7 @@ namespace SMPS_COM
                     }
                     break;
 
-                case Program.converter_type_t._1400W_PSFB:
+                case converter_type_t._1400W_PSFB:
                     {
                         l_converter.Text = "PSFB 1400W SMD";
 
@@ -74,7 +74,7 @@ namespace SMPS_COM
                     }
                     break;
 
-                case Program.converter_type_t._1400W_PSFB_THT:
+                case converter_type_t._1400W_PSFB_THT:
                     {
                         l_converter.Text = "PSFB 1400W THT";
 
@@ -101,7 +101,7 @@ namespace SMPS_COM
                     }
                     break;
 
-                case Program.converter_type_t._3300W_LLC:
+                case converter_type_t._3300W_LLC:
                 {
                     label21.Visible = false;
                     label22.Visible = false;
@@ -171,7 +171,7 @@ namespace SMPS_COM
                 }
                 break;
 
-                case Program.converter_type_t._LLC_Triangular:
+                case converter_type_t._LLC_Triangular:
                 {
                     label21.Visible = false;
                     label22.Visible = false;
@@ -282,7 +282,7 @@ namespace SMPS_COM
                 }
                 break;
 
-                case Program.converter_type_t._PFC_TTP_CCM:
+                case converter_type_t._PFC_TTP_CCM:
                 {
                     l_converter.Text = "PFC Totem-Pole CCM";
                             
@@ -435,7 +435,7 @@ namespace SMPS_COM
             {
                 // The PFC totem-pole board reports no faults this panel decodes, so every fault
                 // label is cleared and storing stays always allowed.
-                case Program.converter_type_t._PFC_TTP_CCM:
+                case converter_type_t._PFC_TTP_CCM:
                     {
                         l_f_ovp.Enabled = false;
                         l_f_ocp_h.Enabled = false;
@@ -452,7 +452,7 @@ namespace SMPS_COM
                     }
                     break;
 
-                case Program.converter_type_t._3300W_LLC:
+                case converter_type_t._3300W_LLC:
                     {
                         l_f_ovp.Enabled = (((data[1] & 0x01) == 0) ? false : true);
                         l_f_ocp_h.Enabled = (((data[1] & 0x02) == 0) ? false : true);
@@ -474,7 +474,7 @@ namespace SMPS_COM
                     }
                     break;
 
-                case Program.converter_type_t._LLC_Triangular:
+                case converter_type_t._LLC_Triangular:
                     {
                         l_f_ovp.Enabled = (((data[1] & 0x01) == 0) ? false : true);
                         l_f_ocp_h.Enabled = (((data[1] & 0x02) == 0) ? false : true);
@@ -500,8 +500,8 @@ namespace SMPS_COM
 
                 // The 1400 W SMD type has no case of its own and is decoded through this default
                 // branch together with the listed PSFB types.
-                case Program.converter_type_t._3300W_PSFB:
-                case Program.converter_type_t._1400W_PSFB_THT:
+                case converter_type_t._3300W_PSFB:
+                case converter_type_t._1400W_PSFB_THT:
                 default:
                     {
                         // Here storeButton follows bit 0x04, the same bit that drives off_label,
@@ -528,7 +528,7 @@ namespace SMPS_COM
             {
                 // No state is decoded for the PFC board; the labels are cleared and storing is
                 // always allowed.
-                case Program.converter_type_t._PFC_TTP_CCM:
+                case converter_type_t._PFC_TTP_CCM:
                     {
                         l_st_init.Enabled = false;
                         l_st_stby.Enabled = false;
@@ -545,7 +545,7 @@ namespace SMPS_COM
                     }
                     break;
 
-                case Program.converter_type_t._3300W_LLC:
+                case converter_type_t._3300W_LLC:
                     {
                         // A state byte of zero means none of the flags is set, so the init label
                         // is lit only while every bit of data[1] is clear; any other state lights
@@ -565,7 +565,7 @@ namespace SMPS_COM
                     }
                     break;
 
-                case Program.converter_type_t._LLC_Triangular:
+                case converter_type_t._LLC_Triangular:
                     {
                         l_st_init.Enabled = (((data[1] & 0xFF) == 0) ? true : false);
                         l_st_stby.Enabled = (((data[1] & 0x01) == 0) ? false : true);
@@ -583,8 +583,8 @@ namespace SMPS_COM
                     }
                     break;
 
-                case Program.converter_type_t._3300W_PSFB:
-                case Program.converter_type_t._1400W_PSFB_THT:
+                case converter_type_t._3300W_PSFB:
+                case converter_type_t._1400W_PSFB_THT:
                 default:
                     {
                         // Bits 0x20 and 0x01 together select the synchronous-rectifier mode: 0x20

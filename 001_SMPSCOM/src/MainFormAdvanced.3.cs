@@ -3,106 +3,13 @@ using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.PowerPacks;
 using Pelrebex.Comm;
-using Converter_comm_codes;
+using static SMPS_COM.Converter_comm_codes;
 
 namespace SMPS_COM
 {
 	public partial class MainFormAdvanced : System.Windows.Forms.Form
 	{
 		msg_send_event_handler q;
-		ToolStripStatusLabel statusLabel;
-		Panel p_stor;
-		NumericUpDown tf_vin_min_high;
-		NumericUpDown tf_burst_lenght;
-		NumericUpDown tf_burst_low_thr;
-		NumericUpDown tf_burst_skip_cyc;
-		NumericUpDown tf_burst_stop;
-		NumericUpDown tf_min_phase;
-		NumericUpDown tf_burst_high_thr;
-		NumericUpDown tf_burst_phase;
-		Panel p_receiving;
-		CheckBox cb_vin;
-		CheckBox cb_fan;
-		CheckBox cb_soft;
-		NumericUpDown tf_synch_off;
-		NumericUpDown tf_synch_dcm;
-		NumericUpDown tf_synch_off_io_f;
-		NumericUpDown tf_synch_on_io_f;
-		NumericUpDown tf_synch_io_r;
-		NumericUpDown tf_synch_on_dly;
-		NumericUpDown tf_synch_off_dly;
-		NumericUpDown tf_dt_AB_il_f;
-		NumericUpDown tf_dt_ABCD_il_r;
-		NumericUpDown tf_dt_A_B;
-		NumericUpDown tf_dt_C_D;
-		Button onButton;
-		Button storeButton;
-		Button offButton;
-		Button sendButton;
-		Button receiveButton;
-		Label off_label;
-		NumericUpDown tf_out_v;
-		NumericUpDown tf_dt_CD_il_f;
-		NumericUpDown tf_synch_on_dcm_dly;
-		Label l_version;
-		Label l_Po;
-		Label l_Vo;
-		Label l_Io;
-		Label l_ambient;
-		Label l_NTC;
-		NumericUpDown tf_boost_dt_CD;
-		NumericUpDown tf_boost_dt_AB;
-		Panel p_buck;
-		OvalShape led_Pin;
-		OvalShape led_Vin;
-		OvalShape led_Iin;
-		TrackBar tb_Pin;
-		TrackBar tb_Vin;
-		TrackBar tb_Iin;
-		Label l_Iin;
-		Label l_Pin;
-		Label l_Vin;
-		TrackBar tb_ambient;
-		TrackBar tb_NTC;
-		OvalShape led_ambient;
-		OvalShape led_NTC;
-		TrackBar tb_Po;
-		TrackBar tb_Vo;
-		TrackBar tb_Io;
-		OvalShape led_Po;
-		OvalShape led_Vo;
-		OvalShape led_Io;
-		RadioButton rb_C14;
-		RadioButton rb_C13;
-		RadioButton rb_C12;
-		RadioButton rb_C11;
-		RadioButton rb_C10;
-		RadioButton rb_C9;
-		RadioButton rb_C8;
-		RadioButton rb_C7;
-		RadioButton rb_C6;
-		RadioButton rb_C5;
-		RadioButton rb_C4;
-		RadioButton rb_C3;
-		RadioButton rb_C2;
-		RadioButton rb_C1;
-		RadioButton rb_350kHz;
-		RadioButton rb_250kHz;
-		RadioButton rb_150kHz;
-		NumericUpDown tf_dt_reg2_ilimit;
-		NumericUpDown tf_dt_s2d_slopereg2;
-		NumericUpDown tf_dt_d2s;
-		NumericUpDown tf_dt_s2d_offreg2;
-		NumericUpDown tf_dt_reg1_ilimit;
-		NumericUpDown tf_dt_s2d_offreg1;
-		NumericUpDown tf_dt_const_ilimit;
-		NumericUpDown tf_dt_s2d_slopereg1;
-		NumericUpDown tf_dt_s2d_MAX;
-		NumericUpDown tf_dt_s2d_MIN;
-		NumericUpDown tf_power_limit;
-		CheckBox cb_C_user;
-		NumericUpDown tf_THD_enhancement;
-
 		/// <summary>
 		/// Handles one reply frame from the device: byte 0 is the reply code and bytes 1..2 carry a
 		/// 16-bit value, low byte first. For example, data[1]=0x34 and data[2]=0x12 give 0x1234 =
@@ -870,11 +777,11 @@ namespace SMPS_COM
 		/// </summary>
 		void comm_create(comm_type_t comm_type)
 		{
-			if (comm_type == comm_type_t.RS232)
+			if (comm_type == comm_type_t.COM)
 			{
 				Program.comm = new Comm_port_COM((comm_baud_rate_t)19200);
 			}
-			if (comm_type == comm_type_t.USB)
+			if (comm_type == comm_type_t.FTDI)
 			{
 				Program.comm = new Comm_port_FTDI((comm_baud_rate_t)19200);
 			}

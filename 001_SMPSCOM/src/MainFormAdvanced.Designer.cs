@@ -2,27 +2,6 @@ namespace SMPS_COM
 {
     partial class MainFormAdvanced
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-        private System.Windows.Forms.RadioButton rb_C14;
-        private System.Windows.Forms.RadioButton rb_C13;
-        private System.Windows.Forms.RadioButton rb_C12;
-        private System.Windows.Forms.RadioButton rb_C11;
-        private System.Windows.Forms.RadioButton rb_C10;
-        private System.Windows.Forms.RadioButton rb_C9;
-        private System.Windows.Forms.RadioButton rb_C8;
-        private System.Windows.Forms.RadioButton rb_C7;
-        private System.Windows.Forms.RadioButton rb_C6;
-        private System.Windows.Forms.RadioButton rb_C5;
-        private System.Windows.Forms.RadioButton rb_C4;
-        private System.Windows.Forms.RadioButton rb_C3;
-        private System.Windows.Forms.RadioButton rb_C2;
-        private System.Windows.Forms.RadioButton rb_C1;
-        private System.Windows.Forms.RadioButton rb_250kHz;
-        private System.Windows.Forms.RadioButton rb_150kHz;
-        private System.Windows.Forms.CheckBox cb_C_user;
 
         /// <summary>
         /// Clean up any resources being used.

@@ -323,6 +323,23 @@ namespace SMPS_COM
         /// and the empty catch swallows it.
         /// </summary>
         private event msg_send_event_handler msg_transmit;
+
+        public MainFormAdvanced()
+        {
+            Program.converter_meter = new Converter_metering_PSFB3300W();
+            InitializeComponent();
+            comm_create(comm_type_t.FTDI);
+            Program.comm.receive_data += msg_received;
+            Program.comm.adapter_status_changed += comm_status;
+            q = Program.comm.send_data;
+            msg_transmit += q;
+            // The link outlives the window; its close() would report to the disposed window.
+            FormClosed += delegate { Program.comm.adapter_status_changed -= comm_status; };
+            Program.receive_timer = new System.Timers.Timer(Program.TIMER_INTERVAL);
+            Program.receive_timer.Elapsed += receive_timer_elapsed;
+            Program.store_timer = new System.Timers.Timer(Program.TIMER_INTERVAL);
+            Program.store_timer.Elapsed += store_timer_elapsed;
+        }
         #endregion
 
         #region Splash screen

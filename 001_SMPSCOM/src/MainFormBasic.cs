@@ -17,6 +17,22 @@ namespace SMPS_COM
 		event msg_send_event_handler msg_transmit;
 		int adc_vout;
 		
+		public MainFormBasic()
+		{
+			Program.converter_meter = new Converter_metering_PSFB3300W();
+			InitializeComponent();
+			comm_create(comm_type_t.FTDI);
+			Program.comm.receive_data += msg_received;
+			Program.comm.adapter_status_changed += comm_status;
+			msg_transmit += Program.comm.send_data;
+			// The link outlives the window; its close() would report to the disposed window.
+			FormClosed += delegate { Program.comm.adapter_status_changed -= comm_status; };
+			Program.receive_timer = new RTimer(Program.TIMER_INTERVAL);
+			Program.receive_timer.Elapsed += receive_timer_elapsed;
+			Program.store_timer = new RTimer(Program.TIMER_INTERVAL);
+			Program.store_timer.Elapsed += store_timer_elapsed;
+		}
+		
 		private System.ComponentModel.IContainer components;
 		private System.Windows.Forms.Panel panel10;
 		private System.Windows.Forms.StatusStrip status_strip;
@@ -1269,13 +1285,13 @@ namespace SMPS_COM
 		void comm_create(comm_type_t comm_type)
 		{
 			// Both adapters run at 19200 baud. Any other comm_type leaves Program.comm unchanged.
-			if(comm_type == comm_type_t.COMM_COM)
+			if(comm_type == comm_type_t.COM)
 			{
-				Program.comm = new Comm_port_COM(comm_baud_rate_t.BAUD_19200);
+				Program.comm = new Comm_port_COM(comm_baud_rate_t.bps_19200);
 			}
-			else if(comm_type == comm_type_t.COMM_FTDI)
+			else if(comm_type == comm_type_t.FTDI)
 			{
-				Program.comm = new Comm_port_FTDI(comm_baud_rate_t.BAUD_19200);
+				Program.comm = new Comm_port_FTDI(comm_baud_rate_t.bps_19200);
 			}
 		}
 		void onConnectClick(object sender, EventArgs e)
