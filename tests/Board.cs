@@ -20,6 +20,9 @@ sealed class Board : IDisposable
     readonly FileStream wire;
     readonly BlockingCollection<byte> received = new BlockingCollection<byte>();
 
+    /// <summary>When set, the board answers every read request (3F 80 00 00) with these frames.</summary>
+    public byte[] answer;
+
     public Board()
     {
         string dir = Path.Combine(Path.GetTempPath(), "smps_test_" + Guid.NewGuid().ToString("N"));
@@ -35,9 +38,16 @@ sealed class Board : IDisposable
             byte[] buffer = new byte[256];
             try
             {
+                uint last = 0;
                 for (int n; (n = wire.Read(buffer, 0, buffer.Length)) > 0;)
                     for (int i = 0; i < n; i++)
+                    {
                         received.Add(buffer[i]);
+                        last = last << 8 | buffer[i];
+                        byte[] frames = answer;
+                        if (last == 0x3F800000 && frames != null)
+                            Write(frames);
+                    }
             }
             catch (Exception) { }
         }) { IsBackground = true }.Start();
@@ -45,15 +55,23 @@ sealed class Board : IDisposable
 
     public void Write(params byte[] data)
     {
-        wire.Write(data, 0, data.Length);
-        wire.Flush();
+        lock (wire)
+        {
+            wire.Write(data, 0, data.Length);
+            wire.Flush();
+        }
     }
 
     /// <summary>A reply frame: 0x55, code, value low, value high, checksum.</summary>
     public void Reply(byte code, int value)
     {
+        Write(Frame(code, value));
+    }
+
+    public static byte[] Frame(byte code, int value)
+    {
         byte low = (byte)value, high = (byte)(value >> 8);
-        Write(0x55, code, low, high, (byte)(code + low + high));
+        return new byte[] { 0x55, code, low, high, (byte)(code + low + high) };
     }
 
     /// <summary>The next count bytes from the wire, or fewer if none come within the time.</summary>
@@ -73,6 +91,24 @@ sealed class Board : IDisposable
         return data.ToArray();
     }
 
+    /// <summary>Whether the frame comes on the wire within the time; other frames before it are passed over.</summary>
+    public bool Expect(params byte[] frame)
+    {
+        List<byte> seen = new List<byte>();
+        DateTime end = DateTime.Now.AddMilliseconds(3000);
+        while (DateTime.Now < end)
+        {
+            Application.DoEvents();
+            byte b;
+            if (!received.TryTake(out b, 1))
+                continue;
+            seen.Add(b);
+            if (seen.Count >= frame.Length && seen.Skip(seen.Count - frame.Length).SequenceEqual(frame))
+                return true;
+        }
+        return false;
+    }
+
     /// <summary>Drops everything received so far.</summary>
     public void Drain()
     {
@@ -89,7 +125,7 @@ sealed class Board : IDisposable
             if (DateTime.Now > end)
                 return false;
             Application.DoEvents();
-            Thread.Sleep(10);
+            Thread.Sleep(1);
         }
         return true;
     }

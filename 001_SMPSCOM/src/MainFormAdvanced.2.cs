@@ -559,7 +559,7 @@ namespace SMPS_COM
                         l_st_running.Enabled = (((data[1] & 0x20) == 0) ? false : true);
                         l_st_burst.Enabled = (((data[1] & 0x40) == 0) ? false : true);
                         l_st_ocp.Enabled = (((data[1] & 0x80) == 0) ? false : true);
-                        l_st_latch.Enabled = (((data[1] & 0x100) == 0) ? false : true);
+                        l_st_latch.Enabled = (((data[2] & 0x01) == 0) ? false : true);
 
                         Program.info_page = "";
                     }
