@@ -103,10 +103,10 @@ public class ProgramTests
         {
             s.Connect();
             s.Identify(1);
-            s.Get<NumericUpDown>("tf_out_v").Value = 48;
+            s.Get<NumericUpDown>("tf_out_v").Value = 55;
             Assert.True(Board.Until(() => s.Get<Control>("tf_out_v").Enabled && s.Get<Control>("sendButton").Enabled));
             s.Click("sendButton");
-            ushort raw = Convert.ToUInt16(48 * Program.converter_meter.MET_VO_RATIO);
+            ushort raw = Convert.ToUInt16(55 * Program.converter_meter.MET_VO_RATIO);
             Assert.True(s.board.Expect(0x3F, 0x01, (byte)raw, (byte)(raw >> 8)));
             Assert.True(s.Get<Panel>("p_store").Visible);
         }
