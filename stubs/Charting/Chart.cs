@@ -11,13 +11,13 @@ using System.Windows.Forms;
 
 namespace System.Windows.Forms.DataVisualization.Charting
 {
-    public enum AntiAliasingStyles { None, Text, Graphics, All }
+    public enum AntiAliasingStyles { None }
 
-    public enum TextAntiAliasingQuality { Normal, High, SystemDefault }
+    public enum TextAntiAliasingQuality { Normal }
 
-    public enum AreaAlignmentOrientations { None, Vertical, Horizontal, All }
+    public enum AreaAlignmentOrientations { All }
 
-    public enum SeriesChartType { Point, Line }
+    public enum SeriesChartType { Line }
 
     public class Axis
     {
@@ -65,11 +65,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
     {
         internal event EventHandler changed;
 
-        public DataPoint AddXY(object xValue, params object[] yValue)
+        public void AddXY(object xValue, params object[] yValue)
         {
-            DataPoint point = new DataPoint { XValue = Convert.ToDouble(xValue), YValues = yValue.Select(y => Convert.ToDouble(y)).ToArray() };
-            Add(point);
-            return point;
+            Add(new DataPoint { XValue = Convert.ToDouble(xValue), YValues = yValue.Select(y => Convert.ToDouble(y)).ToArray() });
         }
 
         protected override void InsertItem(int index, DataPoint item)
