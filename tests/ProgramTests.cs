@@ -196,8 +196,11 @@ public class ProgramTests
             s.Click("rb_150kHz");
             Assert.True(s.board.Expect(0x3F, 0x29, (byte)Program.PERIOD_150kHz, (byte)(Program.PERIOD_150kHz >> 8)));
             Assert.Equal("11 A", s.Text("rb_C1"));
+            s.Click("rb_C9");
+            Assert.True(s.board.Expect(0x3F, 0x33, (byte)Converter_comm_codes.relay_conf_t.C9, 0x00));
             s.Click("rb_C1");
             Assert.True(s.board.Expect(0x3F, 0x33, 0x08, 0x00));
+            s.Reply(0x33, (int)Converter_comm_codes.relay_conf_t.C9, () => s.Get<RadioButton>("rb_C9").Checked);
             s.Click("cb_C_user");
             Assert.Equal("JUMPERS", s.Text("cb_C_user"));
             Assert.True(s.board.Expect(0x3F, 0x33, 0x00, 0x00));
@@ -213,6 +216,7 @@ public class ProgramTests
             s.Get<TextBox>("tf_MOSFET").Text = "IPW60R";
             s.Get<NumericUpDown>("tf_out_v").Value = 12345;
             s.Get<NumericUpDown>("tf_burst_lenght").Value = 33;
+            s.Get<NumericUpDown>("tf_dt_d2s").Value = 12;
             SaveFileDialog save = s.Get<SaveFileDialog>("save_file_diag");
             save.FileName = file;
             s.form.GetType().GetMethod("save_file_diag_FileOk", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
@@ -222,6 +226,7 @@ public class ProgramTests
             s.Get<TextBox>("tf_MOSFET").Text = "";
             s.Get<NumericUpDown>("tf_out_v").Value = 10000;
             s.Get<NumericUpDown>("tf_burst_lenght").Value = 50;
+            s.Get<NumericUpDown>("tf_dt_d2s").Value = 4;
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate
             {
@@ -239,6 +244,7 @@ public class ProgramTests
             Assert.Equal("IPW60R", s.Text("tf_MOSFET"));
             Assert.Equal(12345, s.Get<NumericUpDown>("tf_out_v").Value);
             Assert.Equal(33, s.Get<NumericUpDown>("tf_burst_lenght").Value);
+            Assert.Equal(12, s.Get<NumericUpDown>("tf_dt_d2s").Value);
             Assert.True(s.Get<Panel>("p_send").Visible);
         }
         File.Delete(file);

@@ -379,9 +379,6 @@ namespace SMPS_COM
                     if (xml_record.burst_skip_cycle > 0) tf_burst_skip_cyc.Value = xml_record.burst_skip_cycle;
                     if (xml_record.burst_lenght > 0) tf_burst_lenght.Value = xml_record.burst_lenght;
 
-                    // The PFC dead-time fields are applied here but are not written by
-                    // save_file_diag_FileOk. A file saved by this form therefore loads them as 0
-                    // and leaves these controls unchanged.
                     if (xml_record.dt_d2s > 0) tf_dt_d2s.Value = xml_record.dt_d2s;
                     if (xml_record.dt_s2d_MAX > 0) tf_dt_s2d_MAX.Value = xml_record.dt_s2d_MAX;
                     if (xml_record.dt_s2d_MIN > 0) tf_dt_s2d_MIN.Value = xml_record.dt_s2d_MIN;
@@ -447,6 +444,16 @@ namespace SMPS_COM
                 burst_phase = Convert.ToInt32(tf_burst_phase.Value),
                 burst_skip_cycle = Convert.ToInt32(tf_burst_skip_cyc.Value),
                 burst_lenght = Convert.ToInt32(tf_burst_lenght.Value),
+                dt_d2s = Convert.ToInt32(tf_dt_d2s.Value),
+                dt_s2d_MAX = Convert.ToInt32(tf_dt_s2d_MAX.Value),
+                dt_s2d_MIN = Convert.ToInt32(tf_dt_s2d_MIN.Value),
+                dt_const_ilimit = Convert.ToInt32(tf_dt_const_ilimit.Value),
+                dt_s2d_offreg1 = Convert.ToInt32(tf_dt_s2d_offreg1.Value),
+                dt_s2d_slopereg1 = Convert.ToInt32(tf_dt_s2d_slopereg1.Value),
+                dt_reg1_ilimit = Convert.ToInt32(tf_dt_reg1_ilimit.Value),
+                dt_s2d_offreg2 = Convert.ToInt32(tf_dt_s2d_offreg2.Value),
+                dt_s2d_slopereg2 = Convert.ToInt32(tf_dt_s2d_slopereg2.Value),
+                dt_reg2_ilimit = Convert.ToInt32(tf_dt_reg2_ilimit.Value),
             };
 
             string xml = XML_helper.to_XML(xml_record);
@@ -518,13 +525,13 @@ namespace SMPS_COM
             else if (rb_C5.Checked) q.Invoke(new List<byte>() { 0x33, 0x0A, 0x00 });
             else if (rb_C6.Checked) q.Invoke(new List<byte>() { 0x33, 0x03, 0x00 });
             else if (rb_C7.Checked) q.Invoke(new List<byte>() { 0x33, 0x0B, 0x00 });
-            else if (rb_C8.Checked) q.Invoke(new List<byte>() { 0x33, 0x0C, 0x00 });
-            else if (rb_C9.Checked) q.Invoke(new List<byte>() { 0x33, 0x05, 0x00 });
-            else if (rb_C10.Checked) q.Invoke(new List<byte>() { 0x33, 0x06, 0x00 });
-            if (rb_C11.Checked) q.Invoke(new List<byte>() { 0x33, 0x0D, 0x00 });
-            else if (rb_C12.Checked) q.Invoke(new List<byte>() { 0x33, 0x0E, 0x00 });
-            else if (rb_C13.Checked) q.Invoke(new List<byte>() { 0x33, 0x07, 0x00 });
-            else if (rb_C14.Checked) q.Invoke(new List<byte>() { 0x33, 0x0F, 0x00 });
+            else if (rb_C8.Checked) q.Invoke(new List<byte>() { 0x33, 0x04, 0x00 });
+            else if (rb_C9.Checked) q.Invoke(new List<byte>() { 0x33, 0x0C, 0x00 });
+            else if (rb_C10.Checked) q.Invoke(new List<byte>() { 0x33, 0x05, 0x00 });
+            if (rb_C11.Checked) q.Invoke(new List<byte>() { 0x33, 0x06, 0x00 });
+            else if (rb_C12.Checked) q.Invoke(new List<byte>() { 0x33, 0x0D, 0x00 });
+            else if (rb_C13.Checked) q.Invoke(new List<byte>() { 0x33, 0x0E, 0x00 });
+            else if (rb_C14.Checked) q.Invoke(new List<byte>() { 0x33, 0x07, 0x00 });
             else if (cb_C_user.Checked) q.Invoke(new List<byte>() { 0x33, 0x00, 0x00 });
         }
     }
