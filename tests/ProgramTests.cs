@@ -78,6 +78,15 @@ public class ProgramTests
             s.Reply(0x25, 0x0101, () => s.Text("l_version") == "1.1");
             s.board.Drain();
             Assert.True(s.board.Expect(0x3F, 0x80, 0x00, 0x00));
+            // A reply that the window cannot apply still leaves the timer asking. Advanced asks
+            // on every tick, so only what comes after that reply counts.
+            s.board.Write(basic ? Board.Frame(0x27, 0) : Board.Frame(0x01, 20000));
+            if (!basic)
+            {
+                Board.Until(() => false, 300);
+                s.board.Drain();
+            }
+            Assert.True(s.board.Expect(0x3F, 0x80, 0x00, 0x00));
             Assert.True(Board.Until(() => s.Get<Panel>("p_receiving").Visible));
             Assert.False(s.Get<Button>("onButton").Enabled);
         }
@@ -175,6 +184,10 @@ public class ProgramTests
             Assert.True(s.board.Expect(0x3F, 0x80, 0x00, 0x00));
             s.Reply(0x01, 12000, () => s.Get<NumericUpDown>("tf_out_v").Value == 12000);
             s.Reply(0x1C, 40, () => s.Get<NumericUpDown>("tf_burst_skip_cyc").Value == 40);
+            s.Reply(0x1F, 12, () => s.Get<NumericUpDown>("tf_dt_CD_il_f").Value == 12);
+            string factor = s.Text("l_bridge_CD_il_f");
+            s.Reply(0x02, 40, () => s.Get<NumericUpDown>("tf_dt_A_B").Value == 40);
+            Assert.Equal(factor, s.Text("l_bridge_CD_il_f"));
             s.Reply(0x34, 300, () => s.Get<NumericUpDown>("tf_dt_d2s").Value == 300);
             s.Reply(0x15, 0xFF, () => !s.Get<CheckBox>("cb_soft").Checked);
             s.Reply(0x29, Program.PERIOD_350kHz, () => s.Get<RadioButton>("rb_350kHz").Checked);

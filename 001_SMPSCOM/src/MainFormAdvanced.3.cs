@@ -26,8 +26,8 @@ namespace SMPS_COM
 				this.Invoke(new EventHandler(delegate
 				{
 					// Any exception here is swallowed, including a NumericUpDown value outside its
-					// Minimum..Maximum. If that happens, receive_timer.Start below is skipped and
-					// the timer stays stopped.
+					// Minimum..Maximum. If that happens, the catch restarts receive_timer, so the
+					// polling goes on.
 					try
 					{
 						// The timer is paused while a frame is applied and restarted at the end,
@@ -716,6 +716,7 @@ namespace SMPS_COM
 					}
 					catch
 					{
+						Program.receive_timer.Start();
 					}
 				}));
 			}

@@ -254,15 +254,18 @@ namespace SMPS_COM
         private void tf_dt_A_B_ValueChanged(object sender, EventArgs e)
         {
             l_dt_A_B.Text = (Program.timer_step * (double)tf_dt_A_B.Value) + " ns";
-            // This label shows the mean of the two dead times, so it must be refreshed when either
-            // A-B or C-D changes. With A-B = 20, C-D = 30 and a step of 4, it shows 100 ns.
-            l_bridge_CD_il_f.Text = (Program.timer_step * ((double)tf_dt_C_D.Value + (double)tf_dt_A_B.Value) / 2) + " ns";
+            // On the LLC Triangular board this label shows the mean of the two dead times, so it
+            // must be refreshed when either A-B or C-D changes. With A-B = 20, C-D = 30 and a step
+            // of 4, it shows 100 ns. On the other boards it shows the C-D current factor.
+            if (Program.converter_type == converter_type_t._LLC_Triangular)
+                l_bridge_CD_il_f.Text = (Program.timer_step * ((double)tf_dt_C_D.Value + (double)tf_dt_A_B.Value) / 2) + " ns";
         }
 
         private void tf_dt_C_D_ValueChanged(object sender, EventArgs e)
         {
             l_dt_C_D.Text = (Program.timer_step * (double)tf_dt_C_D.Value) + " ns";
-            l_bridge_CD_il_f.Text = (Program.timer_step * ((double)tf_dt_C_D.Value + (double)tf_dt_A_B.Value) / 2) + " ns";
+            if (Program.converter_type == converter_type_t._LLC_Triangular)
+                l_bridge_CD_il_f.Text = (Program.timer_step * ((double)tf_dt_C_D.Value + (double)tf_dt_A_B.Value) / 2) + " ns";
         }
 
         private void tf_bridge_il_f_ValueChanged(object sender, EventArgs e)
@@ -393,10 +396,14 @@ namespace SMPS_COM
                     tf_MOSFET.Text = xml_record.MOSFET;
                     tf_board.Text = xml_record.board;
                 }
-                catch (IOException) { }
+                catch (IOException err)
+                {
+                    MessageBox.Show(err.Message, "ERROR");
+                    return;
+                }
 
-                // The send prompt shows after a load, even when loading failed, because loaded
-                // values are not on the device until sent.
+                // The send prompt shows after a load, because loaded values are not on the device
+                // until sent.
                 p_send.Visible = true;
             }
         }
@@ -528,7 +535,7 @@ namespace SMPS_COM
             else if (rb_C8.Checked) q.Invoke(new List<byte>() { 0x33, 0x04, 0x00 });
             else if (rb_C9.Checked) q.Invoke(new List<byte>() { 0x33, 0x0C, 0x00 });
             else if (rb_C10.Checked) q.Invoke(new List<byte>() { 0x33, 0x05, 0x00 });
-            if (rb_C11.Checked) q.Invoke(new List<byte>() { 0x33, 0x06, 0x00 });
+            else if (rb_C11.Checked) q.Invoke(new List<byte>() { 0x33, 0x06, 0x00 });
             else if (rb_C12.Checked) q.Invoke(new List<byte>() { 0x33, 0x0D, 0x00 });
             else if (rb_C13.Checked) q.Invoke(new List<byte>() { 0x33, 0x0E, 0x00 });
             else if (rb_C14.Checked) q.Invoke(new List<byte>() { 0x33, 0x07, 0x00 });

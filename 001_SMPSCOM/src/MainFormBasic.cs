@@ -1202,7 +1202,8 @@ namespace SMPS_COM
 						}
 						catch
 						{
-						
+							// a message that cannot be shown still restarts the receive timer
+							Program.receive_timer.Start();
 						}
 					}));
 			}
