@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
 using Pelrebex.Comm;
 using Xunit;
 
@@ -70,6 +72,43 @@ public class CommTests
 
         Assert.False(comm.open());
         Assert.Equal("Adapter plugged-out ", Assert.Single(statuses));
+        Assert.Equal("", comm.comm_port_name);
+    }
+
+    [Fact]
+    public void A_baud_rate_change_on_the_window_thread_reopens_the_port_and_keeps_reading()
+    {
+        SynchronizationContext before = SynchronizationContext.Current;
+        SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+        try
+        {
+            using (Board board = new Board())
+            {
+                Comm_port comm = new Comm_port_FTDI();
+                CommPort port = new CommPort_FTDI();
+                int frames = 0;
+                comm.receive_data += data => frames++;
+                port.receiveData += data => frames++;
+                comm.open();
+                comm.baud_rate = comm_baud_rate_t.bps_9600;
+                Board.Until(() => false, 300);
+                board.Reply(0x20, 5);
+                Assert.True(Board.Until(() => frames == 1));
+                Assert.True(comm.adapter_operational);
+                comm.close();
+
+                port.open();
+                port.baudRate = CommBaudRate.bps9600;
+                Board.Until(() => false, 300);
+                board.Reply(0x20, 5);
+                Assert.True(Board.Until(() => frames == 2));
+                port.close();
+            }
+        }
+        finally
+        {
+            SynchronizationContext.SetSynchronizationContext(before);
+        }
     }
 
     [Fact]

@@ -173,6 +173,8 @@ namespace Pelrebex.Comm
             {
                 if (connect())
                     opened = data_reading_loop_start();
+                else
+                    disconnect();
             }
 
             if (eventHandler_adapter_status != null) eventHandler_adapter_status(this, EventArgs.Empty);
@@ -210,12 +212,13 @@ namespace Pelrebex.Comm
             close();
         }
 
-        private bool data_reading_loop_start()
+        protected bool data_reading_loop_start()
         {
             adapter_operational = true;
 
             // A worker that is still running is not restarted. In that case open reports false
-            // even though adapter_operational was set.
+            // even though adapter_operational was set, and data_reading_stop starts the loop
+            // when that worker's completion arrives.
             if (!data_reading_BW.IsBusy)
             {
                 data_reading_BW.RunWorkerAsync();
@@ -276,7 +279,7 @@ namespace Pelrebex.Comm
                     // bytes followed by the checksum. Bytes 4 to 7 of the buffer are never
                     // written.
                     data_rx[data_idx] = c;
-                    if (data_CRC == c)
+                    if (data_CRC == c && mHandler != null)
                         mHandler(data_rx);
 
                     // Resync on the next 0x55 whether the frame was accepted or not.
@@ -313,9 +316,10 @@ namespace Pelrebex.Comm
                 string port;
 
                 // Inserts a space after the first three characters; for example "COM3" becomes
-                // "COM 3".
+                // "COM 3". An empty name (device not open, or no virtual COM port) stays empty.
                 FTDIDevice.GetCOMPort(out port);
-                port = port.Insert(3, " ");
+                if (port.Length >= 3)
+                    port = port.Insert(3, " ");
 
                 return port;
             }
@@ -400,7 +404,7 @@ namespace Pelrebex.Comm
                 try
                 {
                     if (FTDIDevice.Read(dataBuffer, dataAvailable, ref bytes_read) == FTDI.FT_STATUS.FT_OK)
-                        data_check(dataBuffer);
+                        data_check(dataBuffer.Take((int)bytes_read).ToArray());
                 }
                 catch (Exception err)
                 {
@@ -411,7 +415,13 @@ namespace Pelrebex.Comm
 
         protected override void data_reading_stop(object sender, RunWorkerCompletedEventArgs e)
         {
-            close();
+            // The loop ends on close(), which has already closed the port. If open() ran before
+            // this completion arrived (close() then open() on the UI thread), the loop starts
+            // again here; only a loop that failed closes the port.
+            if (e.Error != null)
+                close();
+            else if (adapter_operational)
+                data_reading_loop_start();
         }
 
         public override void send_data(List<byte> data)
@@ -472,8 +482,7 @@ namespace Pelrebex.Comm
                 {
                     serial_COM= new SerialPort();
                     // The port name comes from the last presence check. The SerialPort is built
-                    // only once, so later changes to comm_port_name or baud_rate do not reach an
-                    // existing instance.
+                    // only once; the name and rate are set again below before each Open.
                     serial_COM.PortName = comm_port_name;
                     serial_COM.BaudRate= (int)baud_rate;
                     // Five bytes is one full frame: 0x55, three payload bytes and the checksum.
@@ -484,7 +493,11 @@ namespace Pelrebex.Comm
                 }
 
                 if (!serial_COM.IsOpen)
+                {
+                    serial_COM.PortName = comm_port_name;
+                    serial_COM.BaudRate = (int)baud_rate;
                     serial_COM.Open();
+                }
                 open = true;
             }
             catch (Exception err) 
@@ -522,9 +535,9 @@ namespace Pelrebex.Comm
                 if (bytes_available > 0)
                 {
                     byte[] data_buffer = new byte[bytes_available];
-                    serial_COM.Read(data_buffer, 0, bytes_available);
+                    int bytes_read = serial_COM.Read(data_buffer, 0, bytes_available);
 
-                    data_check(data_buffer);
+                    data_check(data_buffer.Take(bytes_read).ToArray());
                 }
             }
             catch (Exception err)
@@ -535,7 +548,13 @@ namespace Pelrebex.Comm
 
         protected override void data_reading_stop(object sender, RunWorkerCompletedEventArgs e)
         {
-            close();
+            // The loop ends on close(), which has already closed the port. If open() ran before
+            // this completion arrived (close() then open() on the UI thread), the loop starts
+            // again here; only a loop that failed closes the port.
+            if (e.Error != null)
+                close();
+            else if (adapter_operational)
+                data_reading_loop_start();
         }
 
         public override void send_data(List<byte> data)

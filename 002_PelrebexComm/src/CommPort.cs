@@ -119,6 +119,10 @@ namespace Pelrebex.Comm
 				{
 					bResult = this.dataReadingLoopStart(); // start the data reading background loop
 				}
+				else
+				{
+					this.disconnect(); // a failed setup leaves no device open
+				}
 			}
 			// Raised whether or not the open succeeded, so the UI always refreshes the status
 			// text.
@@ -169,10 +173,11 @@ namespace Pelrebex.Comm
 
 		/*		********************************		*		private functions
 		********************************		*/
-		private bool dataReadingLoopStart() // starts the asynchronous data reception loop
+		protected bool dataReadingLoopStart() // starts the asynchronous data reception loop
 		{
 			this.adapterOperational = true;
-			// Returns false while an earlier loop is still running.
+			// Returns false while an earlier loop is still running; dataReadingStop starts the loop
+			// when that loop's completion arrives.
 			if (!this.dataReadingBW.IsBusy)
 			{
 				this.dataReadingBW.RunWorkerAsync();

@@ -31,8 +31,8 @@ namespace Pelrebex.Comm
 			bool bResult = false;
 			try
 			{
-				// Created once. Later connects reuse it and only reapply the baud rate, so the
-				// port name is fixed at creation.
+				// Created once. Later connects reuse it and reapply the port name and the baud
+				// rate.
 				if (this.serialCOM == null)
 				{
 					this.serialCOM = new SerialPort(this.commPort, (int)this.baudRate, Parity.None, 8, StopBits.One);
@@ -43,6 +43,7 @@ namespace Pelrebex.Comm
 				}
 				if(!this.serialCOM.IsOpen)
 				{
+					this.serialCOM.PortName = this.commPort;
 					this.serialCOM.BaudRate = (int)this.baudRate;
 					this.serialCOM.Open();
 				}
@@ -86,9 +87,9 @@ namespace Pelrebex.Comm
 				if(iByteToRead > 0)
 				{
 					byte[] readData = new byte[iByteToRead];
-					this.serialCOM.Read(readData, 0, iByteToRead);
+					int iByteRead = this.serialCOM.Read(readData, 0, iByteToRead);
 
-					this.dataCheck(readData);
+					this.dataCheck(readData.Take(iByteRead).ToArray());
 				}
 			}
 			catch (Exception ex)
@@ -98,7 +99,16 @@ namespace Pelrebex.Comm
 		}
 		protected override void dataReadingStop(object sender, RunWorkerCompletedEventArgs e)
 		{
-			this.close();
+			// close() ends the loop and has already closed the port; a loop that failed closes
+			// it here, and a port reopened before this completion gets its loop again.
+			if (e.Error != null)
+			{
+				this.close();
+			}
+			else if (this.adapterOperational)
+			{
+				this.dataReadingLoopStart();
+			}
 		}
 
 		public override void sendData(List<byte> data)
@@ -146,7 +156,7 @@ namespace Pelrebex.Comm
                     string deviceNameFirstFound = "";
                     // First throws when nothing matches. The catch below then reports the adapter
                     // as absent.
-                    deviceNameFirstFound = devicesNameList.First(x => x.StartsWith("JLink CDC UART Port"));
+                    deviceNameFirstFound = devicesNameList.First(x => x != null && x.StartsWith("JLink CDC UART Port"));
 
                     // extract the COM port name between the parenthesis
                     int indexOfCOMPortNameStart = deviceNameFirstFound.IndexOf('(');

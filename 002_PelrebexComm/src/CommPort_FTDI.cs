@@ -17,8 +17,12 @@ namespace Pelrebex.Comm
             {
                 string sPort;
                 FTDIDevice.GetCOMPort(out sPort);
-                // Turns "COM3" into "COM 3". The name must have at least three characters.
-                sPort = sPort.Insert(3, " ");  // insert a space for nicer display
+                // Turns "COM3" into "COM 3". A shorter name, such as the empty one of a device
+                // without a virtual COM port, is kept as it is.
+                if (sPort.Length >= 3)
+                {
+                    sPort = sPort.Insert(3, " ");  // insert a space for nicer display
+                }
                 return sPort;
             }
             protected set { }
@@ -105,7 +109,7 @@ namespace Pelrebex.Comm
 					FTDIStaus = this.FTDIDevice.Read(byRxBuffer, iRx, ref iByteRxd);
 					if (FTDIStaus == FTDI.FT_STATUS.FT_OK)
 					{
-						this.dataCheck(byRxBuffer);
+						this.dataCheck(byRxBuffer.Take((int)iByteRxd).ToArray());
 					}
 				}
 				catch (Exception ex)
@@ -115,11 +119,19 @@ namespace Pelrebex.Comm
 			}
 		}
 		/// <summary>
-		/// When the worker finishes, the port is closed and the status refreshed.
+		/// The worker finishes on close(), which has already closed the port. If open() ran
+		/// before this completion arrived, the loop starts again; a failed loop closes the port.
 		/// </summary>
 		protected override void dataReadingStop(object sender, RunWorkerCompletedEventArgs e)
 		{
-			this.close();
+			if (e.Error != null)
+			{
+				this.close();
+			}
+			else if (this.adapterOperational)
+			{
+				this.dataReadingLoopStart();
+			}
 		}
 
 		public override void sendData(List<byte> data)

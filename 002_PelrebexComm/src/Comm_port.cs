@@ -129,6 +129,8 @@ namespace Pelrebex.Comm
             {
                 if (connect())
                     reading_data_loop_running = data_reading_loop_start();
+                else
+                    disconnect();
             }
 
             // This is raised even when opening failed, so listeners can show adapter_status.
@@ -167,11 +169,12 @@ namespace Pelrebex.Comm
 
         public abstract void disconnect();
 
-        private bool data_reading_loop_start()
+        protected bool data_reading_loop_start()
         {
             adapter_operational = true;
             // If an earlier worker is still running, this returns false, but adapter_operational
-            // has already been set to true.
+            // has already been set to true; data_reading_stop starts the loop when that worker's
+            // completion arrives.
             if (!data_reading_BW.IsBusy)
             {
                 data_reading_BW.RunWorkerAsync();

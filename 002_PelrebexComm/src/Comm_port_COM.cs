@@ -32,8 +32,8 @@ namespace Pelrebex.Comm
 
             try
             {
-                // The SerialPort is built only once, from the name and rate at that moment. Later
-                // changes to either are not applied to it.
+                // The SerialPort is built only once; the name and rate are set again below before
+                // each Open.
                 if (serial_COM == null)
                 {
                     serial_COM = new SerialPort(comm_port_name, (int)baud_rate, System.IO.Ports.Parity.None, 8, System.IO.Ports.StopBits.One);
@@ -46,7 +46,11 @@ namespace Pelrebex.Comm
                 }
 
                 if (!serial_COM.IsOpen)
+                {
+                    serial_COM.PortName = comm_port_name;
+                    serial_COM.BaudRate = (int)baud_rate;
                     serial_COM.Open();
+                }
 
                 is_open = true;
             }
@@ -90,8 +94,8 @@ namespace Pelrebex.Comm
                 if (RxBytesAvailable > 0)
                 {
                     byte[] data_read_list = new byte[RxBytesAvailable];
-                    serial_COM.Read(data_read_list, 0, RxBytesAvailable);
-                    data_check(data_read_list);
+                    int NumBytesRead = serial_COM.Read(data_read_list, 0, RxBytesAvailable);
+                    data_check(data_read_list.Take(NumBytesRead).ToArray());
                 }
             }
             catch (Exception exception)
@@ -102,7 +106,13 @@ namespace Pelrebex.Comm
 
         protected override void data_reading_stop(object sender, RunWorkerCompletedEventArgs e)
         {
-            close();
+            // The loop ends on close(), which has already closed the port. If open() ran before
+            // this completion arrived (close() then open() on the UI thread), the loop starts
+            // again here; only a loop that failed closes the port.
+            if (e.Error != null)
+                close();
+            else if (adapter_operational)
+                data_reading_loop_start();
         }
 
         public override void send_data(List<byte> data)

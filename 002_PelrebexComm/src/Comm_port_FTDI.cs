@@ -18,7 +18,7 @@ namespace Pelrebex.Comm
                 // The driver returns a name like "COM5", and the insert turns it into "COM 5" for
                 // display.
                 FTDIDevice.GetCOMPort(out string com_number);
-                return com_number.Insert(3, " ");
+                return com_number.Length >= 3 ? com_number.Insert(3, " ") : com_number;
             }
             // Assigned values are discarded, so the name is always read from the open device.
             protected set => _ = value;
@@ -93,7 +93,7 @@ namespace Pelrebex.Comm
                 try
                 {
                     if (FTDIDevice.Read(data_read_list, RxBytesAvailable, ref NumBytesRead) == FTDI.FT_STATUS.FT_OK)
-                        data_check(data_read_list);
+                        data_check(data_read_list.Take((int)NumBytesRead).ToArray());
                 }
                 catch (Exception exception)
                 {
@@ -104,7 +104,13 @@ namespace Pelrebex.Comm
 
         protected override void data_reading_stop(object sender, RunWorkerCompletedEventArgs e)
         {
-            close();
+            // The loop ends on close(), which has already closed the port. If open() ran before
+            // this completion arrived (close() then open() on the UI thread), the loop starts
+            // again here; only a loop that failed closes the port.
+            if (e.Error != null)
+                close();
+            else if (adapter_operational)
+                data_reading_loop_start();
         }
 
         public override void send_data(List<byte> data)
