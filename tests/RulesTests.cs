@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using SMPS_COM;
 using Xunit;
@@ -55,9 +56,13 @@ public class RulesTests
         {
             s.Connect();
             s.Identify(1);
+            // The board answers each read request with its type and its boost state.
+            s.board.answer = Board.Frame(0x26, 1).Concat(Board.Frame(0x04, 0x0100)).ToArray();
             s.Reply(0x04, 0x0100, () => s.Get<Panel>("p_boost").Visible);
+            Board.Until(() => false, 300);
             Assert.False(s.Get<Panel>("p_buck").Visible);
             Assert.Equal("boost_page_", Program.info_page);
+            s.board.answer = Board.Frame(0x26, 1);
             s.Reply(0x04, 0x0000, () => s.Get<Panel>("p_buck").Visible);
             Assert.Equal("buck_page_", Program.info_page);
         }

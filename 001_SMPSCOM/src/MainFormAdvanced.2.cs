@@ -32,8 +32,9 @@ namespace SMPS_COM
                         panel26.Visible = false;
 
                         // PSFB boards start on the buck page; update_state later switches between
-                        // the buck_ and boost_ prefixes when the board reports its mode.
-                        Program.info_page = "buck_page_";
+                        // the buck_ and boost_ prefixes when the board reports its mode, and a
+                        // repeated type reply keeps the page of the panel shown.
+                        Program.info_page = p_boost.Visible ? "boost_page_" : "buck_page_";
                         this.Invoke((EventHandler)(delegate
                         {
                             // The info file name is Program.info_page followed by the converter's
@@ -66,7 +67,7 @@ namespace SMPS_COM
                         p_curr.Visible = false;
                         panel26.Visible = false;
 
-                        Program.info_page = "buck_page_";
+                        Program.info_page = p_boost.Visible ? "boost_page_" : "buck_page_";
                         this.Invoke((EventHandler)(delegate
                         {
                             info_browser.Url = new Uri(String.Format("file:///{0}/info/{1}", Program.curr_directory, Program.info_page +  Program.converter_types_str[(int)Program.converter_type] +  ".html"));

@@ -352,7 +352,7 @@ namespace SMPS_COM
 							tf_out_v.Value = tf_out_v.Minimum;
 						}
 						
-						Program.info_page = "buck_page_";
+						Program.info_page = p_boost.Visible ? "boost_page_" : "buck_page_";
 						this.Invoke(new EventHandler(delegate(Object param0, EventArgs param1)
 							{
 								info_browser.Url = new Uri(String.Format("file:///{0}/info/{1}", Program.curr_directory, (Program.info_page + Program.converter_types_str[(int)Program.converter_type] +".html")));
@@ -387,7 +387,7 @@ namespace SMPS_COM
 							tf_out_v.Value = tf_out_v.Minimum;
 						}
 						
-						Program.info_page = "buck_page_";
+						Program.info_page = p_boost.Visible ? "boost_page_" : "buck_page_";
 						this.Invoke(new EventHandler(delegate(Object param0, EventArgs param1)
 							{
 								info_browser.Url = new Uri(String.Format("file:///{0}/info/{1}", Program.curr_directory, (Program.info_page + Program.converter_types_str[(int)Program.converter_type] +".html")));
