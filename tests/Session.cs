@@ -84,6 +84,9 @@ sealed class Session : IDisposable
         Program.receive_timer.Stop();
         Program.store_timer.Stop();
         Program.comm.close();
+        // A reply that the closed window took just before closing is still queued for this
+        // thread; it runs here, not in the next test.
+        Application.DoEvents();
         board.Dispose();
     }
 }
