@@ -455,40 +455,40 @@ namespace SMPS_COM
 
                 case converter_type_t._3300W_LLC:
                     {
-                        l_f_ovp.Enabled = (((data[1] & 0x01) == 0) ? false : true);
-                        l_f_ocp_h.Enabled = (((data[1] & 0x02) == 0) ? false : true);
-                        l_f_ocp_m.Enabled = (((data[1] & 0x04) == 0) ? false : true);
-                        l_f_ocp_s.Enabled = (((data[1] & 0x08) == 0) ? false : true);
-                        l_f_uvp.Enabled = (((data[1] & 0x10) == 0) ? false : true);
-                        l_f_sc.Enabled = (((data[1] & 0x20) == 0) ? false : true);
-                        l_f_off.Enabled = (((data[1] & 0x40) == 0) ? false : true);
-                        l_f_start.Enabled = (((data[1] & 0x80) == 0) ? false : true);
+                        l_f_ovp.Enabled = ((data[1] & 0x01) != 0);
+                        l_f_ocp_h.Enabled = ((data[1] & 0x02) != 0);
+                        l_f_ocp_m.Enabled = ((data[1] & 0x04) != 0);
+                        l_f_ocp_s.Enabled = ((data[1] & 0x08) != 0);
+                        l_f_uvp.Enabled = ((data[1] & 0x10) != 0);
+                        l_f_sc.Enabled = ((data[1] & 0x20) != 0);
+                        l_f_off.Enabled = ((data[1] & 0x40) != 0);
+                        l_f_start.Enabled = ((data[1] & 0x80) != 0);
                         // Temperature and fan faults come from the second flag byte, data[2], with
                         // fan on bit 0x01 and temperature on 0x02. All other faults come from
                         // data[1].
-                        l_f_temper.Enabled = (((data[2] & 0x02) == 0) ? false : true);
-                        l_f_fan.Enabled = (((data[2] & 0x01) == 0) ? false : true);
+                        l_f_temper.Enabled = ((data[2] & 0x02) != 0);
+                        l_f_fan.Enabled = ((data[2] & 0x01) != 0);
 
                         // storeButton follows bit 0x40, the same bit as l_f_off, so settings can
                         // be stored only while the converter reports the off fault.
-                        storeButton.Enabled = (((data[1] & 0x40) == 0) ? false : true);
+                        storeButton.Enabled = ((data[1] & 0x40) != 0);
                     }
                     break;
 
                 case converter_type_t._LLC_Triangular:
                     {
-                        l_f_ovp.Enabled = (((data[1] & 0x01) == 0) ? false : true);
-                        l_f_ocp_h.Enabled = (((data[1] & 0x02) == 0) ? false : true);
-                        l_f_ocp_m.Enabled = (((data[1] & 0x04) == 0) ? false : true);
-                        l_f_ocp_s.Enabled = (((data[1] & 0x08) == 0) ? false : true);
-                        l_f_uvp.Enabled = (((data[1] & 0x10) == 0) ? false : true);
-                        l_f_sc.Enabled = (((data[1] & 0x20) == 0) ? false : true);
-                        l_f_off.Enabled = (((data[1] & 0x40) == 0) ? false : true);
-                        l_f_start.Enabled = (((data[1] & 0x80) == 0) ? false : true);
-                        l_f_temper.Enabled = (((data[2] & 0x02) == 0) ? false : true);
-                        l_f_fan.Enabled = (((data[2] & 0x01) == 0) ? false : true);
+                        l_f_ovp.Enabled = ((data[1] & 0x01) != 0);
+                        l_f_ocp_h.Enabled = ((data[1] & 0x02) != 0);
+                        l_f_ocp_m.Enabled = ((data[1] & 0x04) != 0);
+                        l_f_ocp_s.Enabled = ((data[1] & 0x08) != 0);
+                        l_f_uvp.Enabled = ((data[1] & 0x10) != 0);
+                        l_f_sc.Enabled = ((data[1] & 0x20) != 0);
+                        l_f_off.Enabled = ((data[1] & 0x40) != 0);
+                        l_f_start.Enabled = ((data[1] & 0x80) != 0);
+                        l_f_temper.Enabled = ((data[2] & 0x02) != 0);
+                        l_f_fan.Enabled = ((data[2] & 0x01) != 0);
 
-                        storeButton.Enabled = (((data[1] & 0x40) == 0) ? false : true);
+                        storeButton.Enabled = ((data[1] & 0x40) != 0);
 
                         // The current and frequency panels, and the capacitor checkbox with them,
                         // are editable exactly when storing is allowed, that is while the off bit
@@ -507,13 +507,13 @@ namespace SMPS_COM
                     {
                         // Here storeButton follows bit 0x04, the same bit that drives off_label,
                         // so storing is possible only while the board reports the off flag.
-                        storeButton.Enabled = (((data[1] & 0x04) == 0) ? false : true);
-                        hiccup_label.Enabled = (((data[1] & 0x01) == 0) ? false : true);
-                        uv_label.Enabled = (((data[1] & 0x02) == 0) ? false : true);
-                        off_label.Enabled = (((data[1] & 0x04) == 0) ? false : true);
-                        soft_fail_label.Enabled = (((data[1] & 0x08) == 0) ? false : true);
-                        temperature_label.Enabled = (((data[1] & 0x40) == 0) ? false : true);
-                        fan_label.Enabled = (((data[1] & 0x10) == 0) ? false : true);
+                        storeButton.Enabled = ((data[1] & 0x04) != 0);
+                        hiccup_label.Enabled = ((data[1] & 0x01) != 0);
+                        uv_label.Enabled = ((data[1] & 0x02) != 0);
+                        off_label.Enabled = ((data[1] & 0x04) != 0);
+                        soft_fail_label.Enabled = ((data[1] & 0x08) != 0);
+                        temperature_label.Enabled = ((data[1] & 0x40) != 0);
+                        fan_label.Enabled = ((data[1] & 0x10) != 0);
                     }
                     break;
             }
@@ -551,16 +551,16 @@ namespace SMPS_COM
                         // A state byte of zero means none of the flags is set, so the init label
                         // is lit only while every bit of data[1] is clear; any other state lights
                         // at least one of the labels below instead.
-                        l_st_init.Enabled = (((data[1] & 0xFF) == 0) ? true : false);
-                        l_st_stby.Enabled = (((data[1] & 0x01) == 0) ? false : true);
-                        l_st_charge.Enabled = (((data[1] & 0x02) == 0) ? false : true);
+                        l_st_init.Enabled = ((data[1] & 0xFF) == 0);
+                        l_st_stby.Enabled = ((data[1] & 0x01) != 0);
+                        l_st_charge.Enabled = ((data[1] & 0x02) != 0);
                         // On this board soft start is reported by either of two bits, 0x08 or
                         // 0x10, and the label is lit if at least one of them is set.
-                        l_st_soft_strt.Enabled = ((((data[1] & 0x08) == 0) && ((data[1] & 0x10) == 0)) ? false : true);
-                        l_st_running.Enabled = (((data[1] & 0x20) == 0) ? false : true);
-                        l_st_burst.Enabled = (((data[1] & 0x40) == 0) ? false : true);
-                        l_st_ocp.Enabled = (((data[1] & 0x80) == 0) ? false : true);
-                        l_st_latch.Enabled = (((data[2] & 0x01) == 0) ? false : true);
+                        l_st_soft_strt.Enabled = !(((data[1] & 0x08) == 0) && ((data[1] & 0x10) == 0));
+                        l_st_running.Enabled = ((data[1] & 0x20) != 0);
+                        l_st_burst.Enabled = ((data[1] & 0x40) != 0);
+                        l_st_ocp.Enabled = ((data[1] & 0x80) != 0);
+                        l_st_latch.Enabled = ((data[2] & 0x01) != 0);
 
                         Program.info_page = "";
                     }
@@ -568,17 +568,17 @@ namespace SMPS_COM
 
                 case converter_type_t._LLC_Triangular:
                     {
-                        l_st_init.Enabled = (((data[1] & 0xFF) == 0) ? true : false);
-                        l_st_stby.Enabled = (((data[1] & 0x01) == 0) ? false : true);
-                        l_st_charge.Enabled = (((data[1] & 0x02) == 0) ? false : true);
+                        l_st_init.Enabled = ((data[1] & 0xFF) == 0);
+                        l_st_stby.Enabled = ((data[1] & 0x01) != 0);
+                        l_st_charge.Enabled = ((data[1] & 0x02) != 0);
                         // The triangular LLC board packs its state bits differently from the 3300
                         // W LLC: soft start is a single bit 0x04 and the later states each sit one
                         // bit lower, so the two cases cannot share a mapping.
-                        l_st_soft_strt.Enabled = (((data[1] & 0x04) == 0) ? false : true);
-                        l_st_running.Enabled = (((data[1] & 0x10) == 0) ? false : true);
-                        l_st_burst.Enabled = (((data[1] & 0x20) == 0) ? false : true);
-                        l_st_ocp.Enabled = (((data[1] & 0x40) == 0) ? false : true);
-                        l_st_latch.Enabled = (((data[1] & 0x80) == 0) ? false : true);
+                        l_st_soft_strt.Enabled = ((data[1] & 0x04) != 0);
+                        l_st_running.Enabled = ((data[1] & 0x10) != 0);
+                        l_st_burst.Enabled = ((data[1] & 0x20) != 0);
+                        l_st_ocp.Enabled = ((data[1] & 0x40) != 0);
+                        l_st_latch.Enabled = ((data[1] & 0x80) != 0);
 
                         Program.info_page = "";
                     }
@@ -591,13 +591,13 @@ namespace SMPS_COM
                         // Bits 0x20 and 0x01 together select the synchronous-rectifier mode: 0x20
                         // clear with 0x01 set is mode 1, both clear is mode 2, both set is diode
                         // mode. With 0x20 set and 0x01 clear, none of the three labels is lit.
-                        sync_m1_label.Enabled = ((((data[1] & 0x20) == 0) && ((data[1] & 0x01) != 0)) ? true : false);
-                        sync_m2_label.Enabled = ((((data[1] & 0x20) == 0) && ((data[1] & 0x01) == 0)) ? true : false);
-                        sync_diod_label.Enabled = ((((data[1] & 0x20) != 0) && ((data[1] & 0x01) != 0)) ? true : false);
-                        burst_label.Enabled = (((data[1] & 0x02) == 0) ? false : true);
-                        soft_label.Enabled = (((data[1] & 0x04) == 0) ? false : true);
-                        enabled_label.Enabled = (((data[1] & 0x40) == 0) ? false : true);
-                        t_warning_label.Enabled = (((data[1] & 0x80) == 0) ? false : true);
+                        sync_m1_label.Enabled = (((data[1] & 0x20) == 0) && ((data[1] & 0x01) != 0));
+                        sync_m2_label.Enabled = (((data[1] & 0x20) == 0) && ((data[1] & 0x01) == 0));
+                        sync_diod_label.Enabled = (((data[1] & 0x20) != 0) && ((data[1] & 0x01) != 0));
+                        burst_label.Enabled = ((data[1] & 0x02) != 0);
+                        soft_label.Enabled = ((data[1] & 0x04) != 0);
+                        enabled_label.Enabled = ((data[1] & 0x40) != 0);
+                        t_warning_label.Enabled = ((data[1] & 0x80) != 0);
 
                         // Bit 0x01 of data[2] reports boost operation. The panel and info page
                         // swap only when the visible panel disagrees with this bit, so repeated

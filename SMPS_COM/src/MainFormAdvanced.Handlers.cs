@@ -4,8 +4,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.IO;
 
-using Pelrebex;
 using Pelrebex.Communication;
+using static SMPS_COM.Converter_comm_codes;
 
 namespace SMPS_COM
 {
@@ -28,121 +28,121 @@ namespace SMPS_COM
                     // build. Slots are reused freely, so nothing should read tx_data after this
                     // method expects a particular setting in it.
                     Program.tx_data[0] = Convert.ToUInt16(tf_dt_d2s.Value);
-                    q.Invoke(new List<byte>() { 0x34, (byte)(Program.tx_data[0]), (byte)(Program.tx_data[0] >> 8) });
+                    msg_send(new List<byte>() { DT_D2S, (byte)(Program.tx_data[0]), (byte)(Program.tx_data[0] >> 8) });
 
                     Program.tx_data[0] = Convert.ToUInt16(tf_dt_s2d_MAX.Value);
-                    q.Invoke(new List<byte>() { 0x35, (byte)(Program.tx_data[0]), (byte)(Program.tx_data[0] >> 8) });
+                    msg_send(new List<byte>() { DT_S2D_MAX, (byte)(Program.tx_data[0]), (byte)(Program.tx_data[0] >> 8) });
 
                     Program.tx_data[0] = Convert.ToUInt16(tf_dt_s2d_MIN.Value);
-                    q.Invoke(new List<byte>() { 0x36, (byte)(Program.tx_data[0]), (byte)(Program.tx_data[0] >> 8) });
+                    msg_send(new List<byte>() { DT_S2D_MIN, (byte)(Program.tx_data[0]), (byte)(Program.tx_data[0] >> 8) });
 
                     Program.tx_data[0] = Convert.ToUInt16(tf_dt_const_ilimit.Value);
-                    q.Invoke(new List<byte>() { 0x37, (byte)(Program.tx_data[0]), (byte)(Program.tx_data[0] >> 8) });
+                    msg_send(new List<byte>() { DT_CONST_ILIMIT, (byte)(Program.tx_data[0]), (byte)(Program.tx_data[0] >> 8) });
 
                     Program.tx_data[0] = Convert.ToUInt16(tf_dt_s2d_offreg1.Value);
-                    q.Invoke(new List<byte>() { 0x38, (byte)(Program.tx_data[0]), (byte)(Program.tx_data[0] >> 8) });
+                    msg_send(new List<byte>() { DT_S2D_OFFREG1, (byte)(Program.tx_data[0]), (byte)(Program.tx_data[0] >> 8) });
 
                     Program.tx_data[0] = Convert.ToUInt16(tf_dt_s2d_slopereg1.Value);
-                    q.Invoke(new List<byte>() { 0x39, (byte)(Program.tx_data[0]), (byte)(Program.tx_data[0] >> 8) });
+                    msg_send(new List<byte>() { DT_S2D_SLOPEREG1, (byte)(Program.tx_data[0]), (byte)(Program.tx_data[0] >> 8) });
 
                     Program.tx_data[0] = Convert.ToUInt16(tf_dt_reg1_ilimit.Value);
-                    q.Invoke(new List<byte>() { 0x40, (byte)(Program.tx_data[0]), (byte)(Program.tx_data[0] >> 8) });
+                    msg_send(new List<byte>() { DT_REG1_ILIMIT, (byte)(Program.tx_data[0]), (byte)(Program.tx_data[0] >> 8) });
 
                     Program.tx_data[0] = Convert.ToUInt16(tf_dt_s2d_offreg2.Value);
-                    q.Invoke(new List<byte>() { 0x41, (byte)(Program.tx_data[0]), (byte)(Program.tx_data[0] >> 8) });
+                    msg_send(new List<byte>() { DT_S2D_OFFREG2, (byte)(Program.tx_data[0]), (byte)(Program.tx_data[0] >> 8) });
 
                     Program.tx_data[0] = Convert.ToUInt16(tf_dt_s2d_slopereg2.Value);
-                    q.Invoke(new List<byte>() { 0x42, (byte)(Program.tx_data[0]), (byte)(Program.tx_data[0] >> 8) });
+                    msg_send(new List<byte>() { DT_S2D_SLOPEREG2, (byte)(Program.tx_data[0]), (byte)(Program.tx_data[0] >> 8) });
 
                     Program.tx_data[0] = Convert.ToUInt16(tf_dt_reg2_ilimit.Value);
-                    q.Invoke(new List<byte>() { 0x43, (byte)(Program.tx_data[0]), (byte)(Program.tx_data[0] >> 8) });
+                    msg_send(new List<byte>() { DT_REG2_ILIMIT, (byte)(Program.tx_data[0]), (byte)(Program.tx_data[0] >> 8) });
 
                     Program.tx_data[0] = Convert.ToUInt16(tf_power_limit.Value);
-                    q.Invoke(new List<byte>() { 0x44, (byte)(Program.tx_data[0]), (byte)(Program.tx_data[0] >> 8) });
+                    msg_send(new List<byte>() { POWER_LIMIT, (byte)(Program.tx_data[0]), (byte)(Program.tx_data[0] >> 8) });
 
                     Program.tx_data[0] = Convert.ToUInt16(tf_THD_enhancement.Value);
-                    q.Invoke(new List<byte>() { 0x45, (byte)(Program.tx_data[0]), (byte)(Program.tx_data[0] >> 8) });
+                    msg_send(new List<byte>() { THD_ENHANCEMENT, (byte)(Program.tx_data[0]), (byte)(Program.tx_data[0] >> 8) });
                     break;
                 default:
 
                     // The default branch sends frames in a fixed order, one per setting. Any
                     // change to the device's command numbers must be made in this list.
                     Program.tx_data[0] = Convert.ToUInt16(tf_out_v.Value);
-                    q.Invoke(new List<byte>() { 0x01, (byte)(Program.tx_data[0]), (byte)(Program.tx_data[0] >> 8) });
+                    msg_send(new List<byte>() { OUT_V, (byte)(Program.tx_data[0]), (byte)(Program.tx_data[0] >> 8) });
 
                     Program.tx_data[1] = Convert.ToUInt16(tf_vin_min_high.Value);
-                    q.Invoke(new List<byte>() { 0x1E, (byte)(Program.tx_data[1]), (byte)(Program.tx_data[1] >> 8) });
+                    msg_send(new List<byte>() { VIN_MIN_HIGH, (byte)(Program.tx_data[1]), (byte)(Program.tx_data[1] >> 8) });
 
                     Program.tx_data[2] = Convert.ToUInt16(tf_dt_A_B.Value);
-                    q.Invoke(new List<byte>() { 0x02, (byte)(Program.tx_data[2]), (byte)(Program.tx_data[2] >> 8) });
+                    msg_send(new List<byte>() { DT_A_B, (byte)(Program.tx_data[2]), (byte)(Program.tx_data[2] >> 8) });
 
                     Program.tx_data[3] = Convert.ToUInt16(tf_dt_C_D.Value);
-                    q.Invoke(new List<byte>() { 0x03, (byte)(Program.tx_data[3]), (byte)(Program.tx_data[3] >> 8) });
+                    msg_send(new List<byte>() { DT_C_D, (byte)(Program.tx_data[3]), (byte)(Program.tx_data[3] >> 8) });
 
                     Program.tx_data[4] = Convert.ToUInt16(tf_synch_on_dly.Value);
-                    q.Invoke(new List<byte>() { 0x08, (byte)(Program.tx_data[4]), (byte)(Program.tx_data[4] >> 8) });
+                    msg_send(new List<byte>() { SYNC_ON_DLY, (byte)(Program.tx_data[4]), (byte)(Program.tx_data[4] >> 8) });
 
                     Program.tx_data[5] = Convert.ToUInt16(tf_synch_off_dly.Value);
-                    q.Invoke(new List<byte>() { 0x09, (byte)(Program.tx_data[5]), (byte)(Program.tx_data[5] >> 8) });
+                    msg_send(new List<byte>() { SYNC_OFF_DLY, (byte)(Program.tx_data[5]), (byte)(Program.tx_data[5] >> 8) });
 
                     Program.tx_data[6] = Convert.ToUInt16(tf_synch_on_dcm_dly.Value);
-                    q.Invoke(new List<byte>() { 0x24, (byte)(Program.tx_data[6]), (byte)(Program.tx_data[6] >> 8) });
+                    msg_send(new List<byte>() { SYNC_ON_DCM_DLY, (byte)(Program.tx_data[6]), (byte)(Program.tx_data[6] >> 8) });
 
                     Program.tx_data[7] = Convert.ToUInt16(tf_synch_on_io_f.Value);
-                    q.Invoke(new List<byte>() { 0x0A, (byte)(Program.tx_data[7]), (byte)(Program.tx_data[7] >> 8) });
+                    msg_send(new List<byte>() { SYNC_ON_IL_F, (byte)(Program.tx_data[7]), (byte)(Program.tx_data[7] >> 8) });
 
                     Program.tx_data[8] = Convert.ToUInt16(tf_synch_io_r.Value);
-                    q.Invoke(new List<byte>() { 0x0B, (byte)(Program.tx_data[8]), (byte)(Program.tx_data[8] >> 8) });
+                    msg_send(new List<byte>() { SYNC_ON_IL_R, (byte)(Program.tx_data[8]), (byte)(Program.tx_data[8] >> 8) });
 
                     Program.tx_data[9] = Convert.ToUInt16(tf_synch_off_io_f.Value);
-                    q.Invoke(new List<byte>() { 0x0C, (byte)(Program.tx_data[9]), (byte)(Program.tx_data[9] >> 8) });
+                    msg_send(new List<byte>() { SYNC_OFF_IL_F, (byte)(Program.tx_data[9]), (byte)(Program.tx_data[9] >> 8) });
 
                     Program.tx_data[10] = Convert.ToUInt16(tf_synch_io_r.Value);
-                    q.Invoke(new List<byte>() { 0x0D, (byte)(Program.tx_data[10]), (byte)(Program.tx_data[10] >> 8) });
+                    msg_send(new List<byte>() { SYNC_OFF_IL_R, (byte)(Program.tx_data[10]), (byte)(Program.tx_data[10] >> 8) });
 
                     // The tx_data slots wrap back to 0 here. Each frame is built right after its
                     // slot is written, so reusing a slot does not affect earlier frames.
                     Program.tx_data[0] = Convert.ToUInt16(tf_synch_dcm.Value);
-                    q.Invoke(new List<byte>() { 0x11, (byte)(Program.tx_data[0]), (byte)(Program.tx_data[0] >> 8) });
+                    msg_send(new List<byte>() { SYNC_DCM, (byte)(Program.tx_data[0]), (byte)(Program.tx_data[0] >> 8) });
 
                     Program.tx_data[1] = Convert.ToUInt16(tf_synch_off.Value);
-                    q.Invoke(new List<byte>() { 0x12, (byte)(Program.tx_data[1]), (byte)(Program.tx_data[1] >> 8) });
+                    msg_send(new List<byte>() { SYNC_ICP, (byte)(Program.tx_data[1]), (byte)(Program.tx_data[1] >> 8) });
 
                     Program.tx_data[2] = Convert.ToUInt16(tf_dt_AB_il_f.Value);
-                    q.Invoke(new List<byte>() { 0x0E, (byte)(Program.tx_data[2]), (byte)(Program.tx_data[2] >> 8) });
+                    msg_send(new List<byte>() { BRIDGE_AB_IL_F, (byte)(Program.tx_data[2]), (byte)(Program.tx_data[2] >> 8) });
 
                     Program.tx_data[3] = Convert.ToUInt16(tf_dt_CD_il_f.Value);
-                    q.Invoke(new List<byte>() { 0x1F, (byte)(Program.tx_data[3]), (byte)(Program.tx_data[3] >> 8) });
+                    msg_send(new List<byte>() { BRIDGE_CD_IL_F, (byte)(Program.tx_data[3]), (byte)(Program.tx_data[3] >> 8) });
 
                     Program.tx_data[4] = Convert.ToUInt16(tf_dt_ABCD_il_r.Value);
-                    q.Invoke(new List<byte>() { 0x0F, (byte)(Program.tx_data[4]), (byte)(Program.tx_data[4] >> 8) });
+                    msg_send(new List<byte>() { BRIDGE_IL_R, (byte)(Program.tx_data[4]), (byte)(Program.tx_data[4] >> 8) });
 
                     Program.tx_data[5] = Convert.ToUInt16(tf_min_phase.Value);
-                    q.Invoke(new List<byte>() { 0x17, (byte)(Program.tx_data[5]), (byte)(Program.tx_data[5] >> 8) });
+                    msg_send(new List<byte>() { MIN_PHASE, (byte)(Program.tx_data[5]), (byte)(Program.tx_data[5] >> 8) });
 
                     Program.tx_data[6] = Convert.ToUInt16(tf_burst_phase.Value);
-                    q.Invoke(new List<byte>() { 0x18, (byte)(Program.tx_data[6]), (byte)(Program.tx_data[6] >> 8) });
+                    msg_send(new List<byte>() { BURST_PHASE, (byte)(Program.tx_data[6]), (byte)(Program.tx_data[6] >> 8) });
 
                     Program.tx_data[7] = Convert.ToUInt16(tf_burst_stop.Value);
-                    q.Invoke(new List<byte>() { 0x19, (byte)(Program.tx_data[7]), (byte)(Program.tx_data[7] >> 8) });
+                    msg_send(new List<byte>() { BURST_STOP, (byte)(Program.tx_data[7]), (byte)(Program.tx_data[7] >> 8) });
 
                     Program.tx_data[8] = Convert.ToUInt16(tf_burst_low_thr.Value);
-                    q.Invoke(new List<byte>() { 0x1A, (byte)(Program.tx_data[8]), (byte)(Program.tx_data[8] >> 8) });
+                    msg_send(new List<byte>() { BURST_LOW, (byte)(Program.tx_data[8]), (byte)(Program.tx_data[8] >> 8) });
 
                     Program.tx_data[9] = Convert.ToUInt16(tf_burst_high_thr.Value);
-                    q.Invoke(new List<byte>() { 0x1B, (byte)(Program.tx_data[9]), (byte)(Program.tx_data[9] >> 8) });
+                    msg_send(new List<byte>() { BURST_HIGH, (byte)(Program.tx_data[9]), (byte)(Program.tx_data[9] >> 8) });
 
                     Program.tx_data[10] = Convert.ToUInt16(tf_burst_skip_cyc.Value);
-                    q.Invoke(new List<byte>() { 0x1C, (byte)(Program.tx_data[10]), (byte)(Program.tx_data[10] >> 8) });
+                    msg_send(new List<byte>() { BURST_TRAP, (byte)(Program.tx_data[10]), (byte)(Program.tx_data[10] >> 8) });
 
                     Program.tx_data[0] = Convert.ToUInt16(tf_burst_lenght.Value);
-                    q.Invoke(new List<byte>() { 0x1D, (byte)(Program.tx_data[0]), (byte)(Program.tx_data[0] >> 8) });
+                    msg_send(new List<byte>() { BURST_LENGHT, (byte)(Program.tx_data[0]), (byte)(Program.tx_data[0] >> 8) });
 
                     Program.tx_data[1] = Convert.ToUInt16(tf_boost_dt_AB.Value);
-                    q.Invoke(new List<byte>() { 0x31, (byte)(Program.tx_data[1]), (byte)(Program.tx_data[1] >> 8) });
+                    msg_send(new List<byte>() { BOOST_DT_A_B, (byte)(Program.tx_data[1]), (byte)(Program.tx_data[1] >> 8) });
 
                     Program.tx_data[2] = Convert.ToUInt16(tf_boost_dt_CD.Value);
-                    q.Invoke(new List<byte>() { 0x32, (byte)(Program.tx_data[2]), (byte)(Program.tx_data[2] >> 8) });
+                    msg_send(new List<byte>() { BOOST_DT_C_D, (byte)(Program.tx_data[2]), (byte)(Program.tx_data[2] >> 8) });
 
                     break;
             }
@@ -157,19 +157,19 @@ namespace SMPS_COM
         {
             // The output on and off commands both use command 0x10. They differ only in the two
             // payload bytes.
-            q.Invoke(new List<byte>() { 0x10, 0x80, 0x80 });
+            msg_send(new List<byte>() { ON_OFF, ON_OFF_START, ON_OFF_START });
         }
 
         private void offButtonClick(object sender, EventArgs e)
         {
-            q.Invoke(new List<byte>() { 0x10, 0x01, 0x01 });
+            msg_send(new List<byte>() { ON_OFF, ON_OFF_STOP, ON_OFF_STOP });
         }
 
         private void receiveButton_Click(object sender, EventArgs e)
         {
             // Command 0x80 asks the device to send its settings back. Any reply is handled outside
             // this handler.
-            q.Invoke(new List<byte>() { 0x80, 0x00, 0x00 });
+            msg_send(new List<byte>() { READ, 0x00, 0x00 });
 
             p_send.Visible = false;
         }
@@ -191,7 +191,7 @@ namespace SMPS_COM
             cb_vin.Enabled = false;
 
             // Command 0x06 carries no payload, so both value bytes are zero.
-            q.Invoke(new List<byte>() { 0x06, 0x00, 0x00 });
+            msg_send(new List<byte>() { SAVE, 0x00, 0x00 });
 
             p_store.Visible = false;
             p_stor.Visible = true;
@@ -205,9 +205,9 @@ namespace SMPS_COM
         private void cb_soft_CheckedChanged(object sender, EventArgs e)
         {
             if (cb_soft.Checked)
-                q.Invoke(new List<byte>() { 0x15, 0x00, 0x00 });
+                msg_send(new List<byte>() { DEBUG_SOFT, 0x00, 0x00 });
             else
-                q.Invoke(new List<byte>() { 0x15, 0xFF, 0x00 });
+                msg_send(new List<byte>() { DEBUG_SOFT, 0xFF, 0x00 });
 
             p_store.Visible = true;
         }
@@ -215,9 +215,9 @@ namespace SMPS_COM
         private void cb_vin_CheckedChanged(object sender, EventArgs e)
         {
             if (cb_vin.Checked)
-                q.Invoke(new List<byte>() { 0x14, 0x00, 0x00 });
+                msg_send(new List<byte>() { DEBUG_VIN, 0x00, 0x00 });
             else
-                q.Invoke(new List<byte>() { 0x14, 0xFF, 0x00 });
+                msg_send(new List<byte>() { DEBUG_VIN, 0xFF, 0x00 });
             
             p_store.Visible = true;
         }
@@ -225,9 +225,9 @@ namespace SMPS_COM
         private void cb_fan_Click(object sender, EventArgs e)
         {
             if (cb_fan.Checked)
-                q.Invoke(new List<byte>() { 0x13, 0x00, 0x00 });
+                msg_send(new List<byte>() { DEBUG_FAN, 0x00, 0x00 });
             else
-                q.Invoke(new List<byte>() { 0x13, 0xFF, 0x00 });
+                msg_send(new List<byte>() { DEBUG_FAN, 0xFF, 0x00 });
 
             p_store.Visible = true;
         }
@@ -501,21 +501,21 @@ namespace SMPS_COM
         {
             // All three frequency buttons use command 0x29 with a period constant from Program,
             // sent low byte first.
-            q.Invoke(new List<byte>() { 0x29, (byte)(Program.PERIOD_150kHz), (byte)(Program.PERIOD_150kHz >> 8) });
+            msg_send(new List<byte>() { PERIOD, (byte)(Program.PERIOD_150kHz), (byte)(Program.PERIOD_150kHz >> 8) });
 
             p_store.Visible = true;
         }
 
         private void rb_250kHz_Click(object sender, EventArgs e)
         {
-            q.Invoke(new List<byte>() { 0x29, (byte)(Program.PERIOD_250kHz), (byte)(Program.PERIOD_250kHz >> 8) });
+            msg_send(new List<byte>() { PERIOD, (byte)(Program.PERIOD_250kHz), (byte)(Program.PERIOD_250kHz >> 8) });
 
             p_store.Visible = true;
         }
 
         private void rb_350kHz_Click(object sender, EventArgs e)
         {
-            q.Invoke(new List<byte>() { 0x29, (byte)(Program.PERIOD_350kHz), (byte)(Program.PERIOD_350kHz >> 8) });
+            msg_send(new List<byte>() { PERIOD, (byte)(Program.PERIOD_350kHz), (byte)(Program.PERIOD_350kHz >> 8) });
 
             p_store.Visible = true;
         }
@@ -525,21 +525,21 @@ namespace SMPS_COM
             // Each radio button maps to a fixed code sent with command 0x33. The codes are not in
             // button order, so the table must match the device's expectations and not the control
             // numbering.
-            if (rb_C1.Checked) q.Invoke(new List<byte>() { 0x33, 0x08, 0x00 });
-            else if (rb_C2.Checked) q.Invoke(new List<byte>() { 0x33, 0x01, 0x00 });
-            else if (rb_C3.Checked) q.Invoke(new List<byte>() { 0x33, 0x02, 0x00 });
-            else if (rb_C4.Checked) q.Invoke(new List<byte>() { 0x33, 0x09, 0x00 });
-            else if (rb_C5.Checked) q.Invoke(new List<byte>() { 0x33, 0x0A, 0x00 });
-            else if (rb_C6.Checked) q.Invoke(new List<byte>() { 0x33, 0x03, 0x00 });
-            else if (rb_C7.Checked) q.Invoke(new List<byte>() { 0x33, 0x0B, 0x00 });
-            else if (rb_C8.Checked) q.Invoke(new List<byte>() { 0x33, 0x04, 0x00 });
-            else if (rb_C9.Checked) q.Invoke(new List<byte>() { 0x33, 0x0C, 0x00 });
-            else if (rb_C10.Checked) q.Invoke(new List<byte>() { 0x33, 0x05, 0x00 });
-            else if (rb_C11.Checked) q.Invoke(new List<byte>() { 0x33, 0x06, 0x00 });
-            else if (rb_C12.Checked) q.Invoke(new List<byte>() { 0x33, 0x0D, 0x00 });
-            else if (rb_C13.Checked) q.Invoke(new List<byte>() { 0x33, 0x0E, 0x00 });
-            else if (rb_C14.Checked) q.Invoke(new List<byte>() { 0x33, 0x07, 0x00 });
-            else if (cb_C_user.Checked) q.Invoke(new List<byte>() { 0x33, 0x00, 0x00 });
+            if (rb_C1.Checked) msg_send(new List<byte>() { RELAY_CONF, (byte)relay_conf_t.C1, 0x00 });
+            else if (rb_C2.Checked) msg_send(new List<byte>() { RELAY_CONF, (byte)relay_conf_t.C2, 0x00 });
+            else if (rb_C3.Checked) msg_send(new List<byte>() { RELAY_CONF, (byte)relay_conf_t.C3, 0x00 });
+            else if (rb_C4.Checked) msg_send(new List<byte>() { RELAY_CONF, (byte)relay_conf_t.C4, 0x00 });
+            else if (rb_C5.Checked) msg_send(new List<byte>() { RELAY_CONF, (byte)relay_conf_t.C5, 0x00 });
+            else if (rb_C6.Checked) msg_send(new List<byte>() { RELAY_CONF, (byte)relay_conf_t.C6, 0x00 });
+            else if (rb_C7.Checked) msg_send(new List<byte>() { RELAY_CONF, (byte)relay_conf_t.C7, 0x00 });
+            else if (rb_C8.Checked) msg_send(new List<byte>() { RELAY_CONF, (byte)relay_conf_t.C8, 0x00 });
+            else if (rb_C9.Checked) msg_send(new List<byte>() { RELAY_CONF, (byte)relay_conf_t.C9, 0x00 });
+            else if (rb_C10.Checked) msg_send(new List<byte>() { RELAY_CONF, (byte)relay_conf_t.C10, 0x00 });
+            else if (rb_C11.Checked) msg_send(new List<byte>() { RELAY_CONF, (byte)relay_conf_t.C11, 0x00 });
+            else if (rb_C12.Checked) msg_send(new List<byte>() { RELAY_CONF, (byte)relay_conf_t.C12, 0x00 });
+            else if (rb_C13.Checked) msg_send(new List<byte>() { RELAY_CONF, (byte)relay_conf_t.C13, 0x00 });
+            else if (rb_C14.Checked) msg_send(new List<byte>() { RELAY_CONF, (byte)relay_conf_t.C14, 0x00 });
+            else if (cb_C_user.Checked) msg_send(new List<byte>() { RELAY_CONF, (byte)relay_conf_t.R4_R3_R2_R1_, 0x00 });
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.PowerPacks;
@@ -9,7 +10,7 @@ namespace SMPS_COM
 {
 	public partial class MainFormAdvanced : System.Windows.Forms.Form
 	{
-		msg_send_event_handler q;
+		msg_send_event_handler msg_send;
 		/// <summary>
 		/// Handles one reply frame from the device: byte 0 is the reply code and bytes 1..2 carry a
 		/// 16-bit value, low byte first. For example, data[1]=0x34 and data[2]=0x12 give 0x1234 =
@@ -158,13 +159,13 @@ namespace SMPS_COM
 								case (byte)reply.Converter_reply_FAN:
 									// The check box is ticked when the device reports 0. Any
 									// nonzero byte clears it. Only data[1] is read here.
-									cb_fan.Checked = (data[1] == 0) ? true : false;
+									cb_fan.Checked = data[1] == 0;
 									break;
 								case (byte)reply.Converter_reply_SOFT:
-									cb_soft.Checked = (data[1] == 0) ? true : false;
+									cb_soft.Checked = data[1] == 0;
 									break;
 								case (byte)reply.Converter_reply_VINMIN:
-									cb_vin.Checked = (data[1] == 0) ? true : false;
+									cb_vin.Checked = data[1] == 0;
 									break;
 								case (byte)reply.Converter_reply_PERIOD: {
 										// The period is compared against Program.PERIOD_250kHz. A
@@ -255,7 +256,7 @@ namespace SMPS_COM
 										// the reading by only about 2%.
 										double vo_raw_avg = (UInt16)((data[2] << 8) | data[1]);
 										vo_raw_avg = vo_raw_avg / Program.converter_meter.MET_VO_RATIO;
-										Program.converter_meter.metering_vo = (Program.converter_meter.metering_vo * 50 + vo_raw_avg) / 51;
+										Program.converter_meter.metering_vo = (Program.converter_meter.metering_vo * Converter_metering.AVG_RATIO + vo_raw_avg) / (Converter_metering.AVG_RATIO + 1);
 										// The reading is clamped at 0 V, so the display and the
 										// power product never go negative.
 										if (Program.converter_meter.metering_vo < 0)
@@ -431,7 +432,7 @@ namespace SMPS_COM
 								case (byte)reply.Converter_reply_VIN: {
 										double vin_raw_avg = (UInt16)((data[2] << 8) | data[1]);
 										vin_raw_avg = vin_raw_avg / Program.converter_meter.MET_VIN_RATIO;
-										Program.converter_meter.metering_vin = (Program.converter_meter.metering_vin * 50 + vin_raw_avg) / 51;
+										Program.converter_meter.metering_vin = (Program.converter_meter.metering_vin * Converter_metering.AVG_RATIO + vin_raw_avg) / (Converter_metering.AVG_RATIO + 1);
 										if (Program.converter_meter.metering_vin < 0)
 										{
 											Program.converter_meter.metering_vin = 0;
@@ -581,7 +582,7 @@ namespace SMPS_COM
 								case (byte)reply.Converter_reply_VERSION:
 									// The version is shown as high.low, so data[2]=1 and data[1]=5
 									// give "1.5".
-									l_version.Text = (UInt16)(data[2]) + "." + (UInt16)(data[1]);
+									l_version.Text = data[2] + "." + data[1];
 									break;
 								// Identification frame: data[1] selects the metering profile and
 								// converter type. A fresh metering object is created each time, so
@@ -589,30 +590,30 @@ namespace SMPS_COM
 								// Codes 3 and 4 share the LLC metering, and 5 and unlisted codes
 								// fall back to the PSFB3300W metering. The window is then rebuilt
 								// for the chosen type.
-								case 38: {
+								case CONVERTER: {
 										switch (data[1])
 										{
-											case 1:
+											case PSFB_3300W:
 												Program.converter_meter = new Converter_metering_PSFB3300W();
 												Program.converter_type = converter_type_t._3300W_PSFB;
 												break;
-											case 2:
+											case PSFB_1400W_SMD:
 												Program.converter_meter = new Converter_metering_PSFB1400W();
 												Program.converter_type = converter_type_t._1400W_PSFB;
 												break;
-											case 6:
+											case PSFB_1400W_THT:
 												Program.converter_meter = new Converter_metering_PSFB1400W_THT();
 												Program.converter_type = converter_type_t._1400W_PSFB_THT;
 												break;
-											case 3:
+											case LLC_3300W:
 												Program.converter_meter = new Converter_metering_LLC3300W();
 												Program.converter_type = converter_type_t._3300W_LLC;
 												break;
-											case 4:
+											case LLC_Triangular:
 												Program.converter_meter = new Converter_metering_LLC3300W();
 												Program.converter_type = converter_type_t._LLC_Triangular;
 												break;
-											case 5:
+											case PFC_TTP_CCM:
 												Program.converter_meter = new Converter_metering_PSFB3300W();
 												Program.converter_type = converter_type_t._PFC_TTP_CCM;
 												break;
@@ -780,11 +781,11 @@ namespace SMPS_COM
 		{
 			if (comm_type == comm_type_t.COM)
 			{
-				Program.comm = new Comm_port_COM((comm_baud_rate_t)19200);
+				Program.comm = new Comm_port_COM(comm_baud_rate_t.bps_19200);
 			}
 			if (comm_type == comm_type_t.FTDI)
 			{
-				Program.comm = new Comm_port_FTDI((comm_baud_rate_t)19200);
+				Program.comm = new Comm_port_FTDI(comm_baud_rate_t.bps_19200);
 			}
 		}
 
@@ -797,11 +798,7 @@ namespace SMPS_COM
 			{
 				// Commands use the same three-byte frame as replies: a code followed by a zero
 				// 16-bit argument.
-				var tx = new System.Collections.Generic.List<byte>();
-				tx.Add((byte)command.Converter_command_PWR_ON);
-				tx.Add((byte)0x00);
-				tx.Add((byte)0x00);
-				q((System.Collections.Generic.List<byte>)tx);
+				msg_send(new List<byte> { (byte)command.Converter_command_PWR_ON, 0x00, 0x00 });
 			}
 		}
 

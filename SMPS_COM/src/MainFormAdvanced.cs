@@ -8,6 +8,7 @@ using System.Timers;
 using System.Windows.Forms;
 
 using Pelrebex.Comm;
+using static SMPS_COM.Converter_comm_codes;
 
 namespace SMPS_COM
 {
@@ -331,8 +332,8 @@ namespace SMPS_COM
             comm_create(comm_type_t.FTDI);
             Program.comm.receive_data += msg_received;
             Program.comm.adapter_status_changed += comm_status;
-            q = Program.comm.send_data;
-            msg_transmit += q;
+            msg_send = Program.comm.send_data;
+            msg_transmit += msg_send;
             // The link outlives the window; its close() would report to the disposed window.
             FormClosed += delegate { Program.comm.adapter_status_changed -= comm_status; };
             Program.receive_timer = new System.Timers.Timer(Program.TIMER_INTERVAL);
@@ -448,7 +449,7 @@ namespace SMPS_COM
                         {
                             // Three-byte request frame built here on every tick; the layout of the
                             // bytes is fixed by the protocol and must not be reordered.
-                            msg_transmit(new List<byte> { 0x80, 0x00, 0x00 });
+                            msg_transmit(new List<byte> { READ, 0x00, 0x00 });
                         }
                     }
                 }));

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Pelrebex.Comm;
+using static SMPS_COM.Converter_comm_codes;
 using System.Threading;
 
 using RTimer = System.Timers.Timer;
@@ -199,7 +200,7 @@ namespace SMPS_COM
 			Program.receive_timer.Stop();
 			try
 			{
-				this.Invoke(new EventHandler(delegate(Object param0, EventArgs param1)
+				this.Invoke(new EventHandler(delegate
 					{
 						// test if storing
 						if(!p_storing.Visible)
@@ -245,7 +246,7 @@ namespace SMPS_COM
 							{
 								// Polls the converter again so the link can recover without user
 								// action.
-								msg_transmit(new List<Byte>(){0x80,0x00,0x00});
+								msg_transmit(new List<Byte>(){READ,0x00,0x00});
 							}
 						}
 					}));
@@ -263,7 +264,7 @@ namespace SMPS_COM
 		{
 			try
 			{
-				this.Invoke(new EventHandler(delegate(Object param0, EventArgs param1)
+				this.Invoke(new EventHandler(delegate
 					{
 						// timeout 
 						p_storing.Visible = false;
@@ -318,7 +319,7 @@ namespace SMPS_COM
 						}
 						
 						Program.converter_type = converter_type_t._PFC_TTP_CCM;
-						this.Invoke(new EventHandler(delegate(Object param0, EventArgs param1)
+						this.Invoke(new EventHandler(delegate
 							{
 								info_browser.Url = new Uri(String.Format("file:///{0}/info/{1}", Program.curr_directory, (Program.info_page + Program.converter_types_str[(int)Program.converter_type] +".html")));
 							}));
@@ -353,7 +354,7 @@ namespace SMPS_COM
 						}
 						
 						Program.info_page = p_boost.Visible ? "boost_page_" : "buck_page_";
-						this.Invoke(new EventHandler(delegate(Object param0, EventArgs param1)
+						this.Invoke(new EventHandler(delegate
 							{
 								info_browser.Url = new Uri(String.Format("file:///{0}/info/{1}", Program.curr_directory, (Program.info_page + Program.converter_types_str[(int)Program.converter_type] +".html")));
 							}));
@@ -388,7 +389,7 @@ namespace SMPS_COM
 						}
 						
 						Program.info_page = p_boost.Visible ? "boost_page_" : "buck_page_";
-						this.Invoke(new EventHandler(delegate(Object param0, EventArgs param1)
+						this.Invoke(new EventHandler(delegate
 							{
 								info_browser.Url = new Uri(String.Format("file:///{0}/info/{1}", Program.curr_directory, (Program.info_page + Program.converter_types_str[(int)Program.converter_type] +".html")));
 							}));
@@ -425,7 +426,7 @@ namespace SMPS_COM
 						// The info page name is prefix plus the type string, so an empty prefix
 						// selects the plain page for this type.
 						Program.info_page = "";
-						this.Invoke(new EventHandler(delegate(Object param0, EventArgs param1)
+						this.Invoke(new EventHandler(delegate
 							{
 								info_browser.Url = new Uri(String.Format("file:///{0}/info/{1}", Program.curr_directory, (Program.info_page + Program.converter_types_str[(int)Program.converter_type] +".html")));
 							}));
@@ -464,7 +465,7 @@ namespace SMPS_COM
 						Program.info_page = "";
 						// The Uri is built on the UI thread. Only this branch guards against a
 						// failing Uri.
-						this.Invoke(new EventHandler(delegate(Object param0, EventArgs param1)
+						this.Invoke(new EventHandler(delegate
 							{
 								try
 								{
@@ -501,7 +502,7 @@ namespace SMPS_COM
 						cb_vin.Text = "GUI ON/OFF";
 						cb_soft.Text = "TIMEOUT OFF";
 						Program.converter_type = converter_type_t._LLC_Triangular;
-						this.Invoke(new EventHandler(delegate(Object param0, EventArgs param1)
+						this.Invoke(new EventHandler(delegate
 							{
 								info_browser.Url = new Uri(String.Format("file:///{0}/info/{1}", Program.curr_directory, (Program.info_page + Program.converter_types_str[(int)Program.converter_type] +".html")));
 							}));
@@ -528,7 +529,7 @@ namespace SMPS_COM
 						led_ambient.FillColor = Color.Yellow;
 						
 						Program.info_page = "";
-						this.Invoke(new EventHandler(delegate(Object param0, EventArgs param1)
+						this.Invoke(new EventHandler(delegate
 							{
 								info_browser.Url = new Uri(String.Format("file:///{0}/info/{1}", Program.curr_directory, (Program.info_page + Program.converter_types_str[(int)Program.converter_type] +".html")));
 							}));
@@ -564,34 +565,34 @@ namespace SMPS_COM
 				case converter_type_t._3300W_LLC:
 				case converter_type_t._LLC_Triangular:
 				{
-						l_f_ovp.Enabled = (((data[1]&0x01) != 0x00) ? true : false);
-						l_f_ocp_h.Enabled = (((data[1]&0x02) != 0x00) ? true : false);
-						l_f_ocp_m.Enabled = (((data[1]&0x04) != 0x00) ? true : false);
-						l_f_ocp_s.Enabled = (((data[1]&0x08) != 0x00) ? true : false);
-						l_f_uvp.Enabled = (((data[1]&0x10) != 0x00) ? true : false);
-						l_f_sc.Enabled = (((data[1]&0x20) != 0x00) ? true : false);
-						l_f_off.Enabled = (((data[1]&0x40) != 0x00) ? true : false);
-						l_f_start.Enabled = (((data[1]&0x80) != 0x00) ? true : false);
-						l_f_temper.Enabled = (((data[2]&0x02) != 0x00) ? true : false);
-						l_f_fan.Enabled = (((data[2]&0x01) != 0x00) ? true : false);
+						l_f_ovp.Enabled = ((data[1]&0x01) != 0x00);
+						l_f_ocp_h.Enabled = ((data[1]&0x02) != 0x00);
+						l_f_ocp_m.Enabled = ((data[1]&0x04) != 0x00);
+						l_f_ocp_s.Enabled = ((data[1]&0x08) != 0x00);
+						l_f_uvp.Enabled = ((data[1]&0x10) != 0x00);
+						l_f_sc.Enabled = ((data[1]&0x20) != 0x00);
+						l_f_off.Enabled = ((data[1]&0x40) != 0x00);
+						l_f_start.Enabled = ((data[1]&0x80) != 0x00);
+						l_f_temper.Enabled = ((data[2]&0x02) != 0x00);
+						l_f_fan.Enabled = ((data[2]&0x01) != 0x00);
 						
 						// Store is allowed only while the OFF fault bit (0x40) is set, so settings
 						// are saved with the converter off.
-						storeButton.Enabled = (((data[1]&0x40) != 0x00) ? true : false);
+						storeButton.Enabled = ((data[1]&0x40) != 0x00);
 						break;
 					}
 				default:
 				{
 						// On PSFB boards the OFF bit is 0x04, and it gates Store the same way.
-						storeButton.Enabled = (((data[1]&0x04) != 0x00) ? true : false);
+						storeButton.Enabled = ((data[1]&0x04) != 0x00);
 						
-						hiccup_label.Enabled = (((data[1]&0x01) != 0x00) ? true : false);
-						uv_label.Enabled = (((data[1]&0x02) != 0x00) ? true : false);
-						off_label.Enabled = (((data[1]&0x04) != 0x00) ? true : false);
-						soft_fail_label.Enabled = (((data[1]&0x08) != 0x00) ? true : false);
+						hiccup_label.Enabled = ((data[1]&0x01) != 0x00);
+						uv_label.Enabled = ((data[1]&0x02) != 0x00);
+						off_label.Enabled = ((data[1]&0x04) != 0x00);
+						soft_fail_label.Enabled = ((data[1]&0x08) != 0x00);
 						
-						temperature_label.Enabled = (((data[1]&0x40) != 0x00) ? true : false);
-						fan_label.Enabled = (((data[1]&0x10) != 0x00) ? true : false);
+						temperature_label.Enabled = ((data[1]&0x40) != 0x00);
+						fan_label.Enabled = ((data[1]&0x10) != 0x00);
 						break;
 					}
 			}
@@ -622,28 +623,28 @@ namespace SMPS_COM
 				case converter_type_t._LLC_Triangular:
 					{
 						// set state LEDs
-						l_st_init.Enabled = (((data[1]&0xFF) != 0x00) ? false : true);
-						l_st_stby.Enabled = (((data[1]&0x01) != 0x00) ? true : false);
-						l_st_charge.Enabled = (((data[1]&0x02) != 0x00) ? true : false);
-						l_st_soft_strt.Enabled = (((data[1]&0x04) != 0x00) ? true : false);
-						l_st_running.Enabled = (((data[1]&0x10) != 0x00) ? true : false);
-						l_st_burst.Enabled = (((data[1]&0x20) != 0x00) ? true : false);
-						l_st_ocp.Enabled = (((data[1]&0x40) != 0x00) ? true : false);
-						l_st_latch.Enabled = (((data[1]&0x80) != 0x00) ? true : false);
+						l_st_init.Enabled = ((data[1]&0xFF) == 0x00);
+						l_st_stby.Enabled = ((data[1]&0x01) != 0x00);
+						l_st_charge.Enabled = ((data[1]&0x02) != 0x00);
+						l_st_soft_strt.Enabled = ((data[1]&0x04) != 0x00);
+						l_st_running.Enabled = ((data[1]&0x10) != 0x00);
+						l_st_burst.Enabled = ((data[1]&0x20) != 0x00);
+						l_st_ocp.Enabled = ((data[1]&0x40) != 0x00);
+						l_st_latch.Enabled = ((data[1]&0x80) != 0x00);
 						break;
 					}
 				case converter_type_t._1400W_PSFB_THT:
 				{
 						// set syncronous LEDs
-						sync_m1_label.Enabled = (((data[1]&0x20) != 0x00) || ((data[1]&0x01) == 0x00) ? false : true);
-						sync_m2_label.Enabled = (((data[1]&0x20) != 0x00) || ((data[1]&0x01) != 0x00) ? false : true);
-						sync_diod_label.Enabled = (((data[1]&0x20) == 0x00) || ((data[1]&0x01) == 0x00) ? false : true);
+						sync_m1_label.Enabled = !(((data[1]&0x20) != 0x00) || ((data[1]&0x01) == 0x00));
+						sync_m2_label.Enabled = !(((data[1]&0x20) != 0x00) || ((data[1]&0x01) != 0x00));
+						sync_diod_label.Enabled = !(((data[1]&0x20) == 0x00) || ((data[1]&0x01) == 0x00));
 						
 						// set state LEDs
-						burst_label.Enabled = (((data[1]&0x02) != 0x00) ? true : false);
-						soft_label.Enabled = (((data[1]&0x04) != 0x00) ? true : false);
-						enabled_label.Enabled = (((data[1]&0x40) != 0x00) ? true : false);
-						t_warning_label.Enabled = (((data[1]&0x80) != 0x00) ? true : false);
+						burst_label.Enabled = ((data[1]&0x02) != 0x00);
+						soft_label.Enabled = ((data[1]&0x04) != 0x00);
+						enabled_label.Enabled = ((data[1]&0x40) != 0x00);
+						t_warning_label.Enabled = ((data[1]&0x80) != 0x00);
 						p_buck.Visible = true;
 						p_boost.Visible = false;
 						break;
@@ -652,15 +653,15 @@ namespace SMPS_COM
 				default:
 					{
 						// set syncronous LEDs
-						sync_m1_label.Enabled = (((data[1]&0x20) != 0x00) || ((data[1]&0x01) == 0x00) ? false : true);
-						sync_m2_label.Enabled = (((data[1]&0x20) != 0x00) || ((data[1]&0x01) != 0x00) ? false : true);
-						sync_diod_label.Enabled = (((data[1]&0x20) == 0x00) || ((data[1]&0x01) == 0x00) ? false : true);
+						sync_m1_label.Enabled = !(((data[1]&0x20) != 0x00) || ((data[1]&0x01) == 0x00));
+						sync_m2_label.Enabled = !(((data[1]&0x20) != 0x00) || ((data[1]&0x01) != 0x00));
+						sync_diod_label.Enabled = !(((data[1]&0x20) == 0x00) || ((data[1]&0x01) == 0x00));
 						
 						// set state LEDs
-						burst_label.Enabled = (((data[1]&0x02) != 0x00) ? true : false);
-						soft_label.Enabled = (((data[1]&0x04) != 0x00) ? true : false);
-						enabled_label.Enabled = (((data[1]&0x40) != 0x00) ? true : false);
-						t_warning_label.Enabled = (((data[1]&0x80) != 0x00) ? true : false);
+						burst_label.Enabled = ((data[1]&0x02) != 0x00);
+						soft_label.Enabled = ((data[1]&0x04) != 0x00);
+						enabled_label.Enabled = ((data[1]&0x40) != 0x00);
+						t_warning_label.Enabled = ((data[1]&0x80) != 0x00);
 						
 						// set BUCK or BOOST
 						if((data[2]&0x01) != 0x00)
@@ -670,7 +671,7 @@ namespace SMPS_COM
 								p_buck.Visible = false;
 								p_boost.Visible = true;
 								Program.info_page = "boost_page_";
-								this.Invoke(new EventHandler(delegate(Object param0, EventArgs param1)
+								this.Invoke(new EventHandler(delegate
 									{
 										info_browser.Url = new Uri(String.Format("file:///{0}/info/{1}", Program.curr_directory, (Program.info_page + Program.converter_types_str[(int)Program.converter_type] +".html")));
 									}));
@@ -683,7 +684,7 @@ namespace SMPS_COM
 								p_buck.Visible = true;
 								p_boost.Visible = false;
 								Program.info_page = "buck_page_";
-								this.Invoke(new EventHandler(delegate(Object param0, EventArgs param1)
+								this.Invoke(new EventHandler(delegate
 									{
 										info_browser.Url = new Uri(String.Format("file:///{0}/info/{1}", Program.curr_directory, (Program.info_page + Program.converter_types_str[(int)Program.converter_type] +".html")));
 									}));
@@ -701,7 +702,7 @@ namespace SMPS_COM
 			
 			try
 			{
-				this.Invoke(new EventHandler(delegate(Object param0, EventArgs param1)
+				this.Invoke(new EventHandler(delegate
 					{
 						try
 						{
@@ -718,7 +719,7 @@ namespace SMPS_COM
 								// converter told us his command ?
 								switch(cmd)
 								{
-									case 0x01:
+									case OUT_V:
 										// tell application that command 0x01 was received
 										adc_vout = data[2]<<8|data[1];
 										try
@@ -730,27 +731,27 @@ namespace SMPS_COM
 											tf_out_v.Value = tf_out_v.Minimum;
 										}
 										break;
-									case 0x13:
+									case DEBUG_FAN:
 										// tell application that command 0x13 was received
-										cb_fan.Checked = ((data[1] == 0x00) ? true : false);
+										cb_fan.Checked = (data[1] == 0x00);
 										break;
-									case 0x15:
+									case DEBUG_SOFT:
 										// tell application that command 0x15 was received
-										cb_soft.Checked = ((data[1] == 0x00) ? true : false);
+										cb_soft.Checked = (data[1] == 0x00);
 										break;
-									case 0x14:
+									case DEBUG_VIN:
 										// tell application that command 0x14 was received
-										cb_vin.Checked = ((data[1] == 0x00) ? true : false);
+										cb_vin.Checked = (data[1] == 0x00);
 										break;
-									case 0x04:
+									case STATUS_STATE:
 										// tell application that command 0x04 was received
 										update_state(data);
 										break;
-									case 0x05:
+									case STATUS_FAIL:
 										// tell application that command 0x05 was received
 										update_fail(data);
 										break;
-									case 0x20:
+									case MET_VO:
 										// tell application that command 0x20 was received
 										// VO received in mV
 										a_value = (data[2]<<8|data[1])/Program.converter_meter.MET_VO_RATIO;
@@ -758,7 +759,7 @@ namespace SMPS_COM
 										// 1/51. From 0 V, a steady 51 V reading gives 1 V after
 										// the first message, and the display takes many messages
 										// to settle.
-										Program.converter_meter.metering_vo = (Program.converter_meter.metering_vo * 50 + a_value)/51;
+										Program.converter_meter.metering_vo = (Program.converter_meter.metering_vo * Converter_metering.AVG_RATIO + a_value)/(Converter_metering.AVG_RATIO + 1);
 										if(Program.converter_meter.metering_vo < 0)
 										{
 											Program.converter_meter.metering_vo = 0;
@@ -832,7 +833,7 @@ namespace SMPS_COM
 											tb_Vo.Value = tb_Vo.Maximum;
 										}
 										break;
-									case 0x21:
+									case MET_IO:
 										// tell application that command 0x21 was received
 										// IO received in mA
 										a_value = data[2]<<8|data[1];
@@ -900,12 +901,12 @@ namespace SMPS_COM
 											tb_Po.Value = tb_Po.Maximum;
 										}
 										break;
-									case 0x22:
+									case MET_VIN:
 										// tell application that command 0x22 was received
 										a_value = (data[2]<<8|data[1])/Program.converter_meter.MET_VIN_RATIO;
 										// Same 50/51 averaging as VO. Scaling is through
 										// MET_VIN_RATIO of the active metering class.
-										Program.converter_meter.metering_vin = (Program.converter_meter.metering_vin * 50 + a_value)/51;
+										Program.converter_meter.metering_vin = (Program.converter_meter.metering_vin * Converter_metering.AVG_RATIO + a_value)/(Converter_metering.AVG_RATIO + 1);
 										if(Program.converter_meter.metering_vin < 0)
 										{
 											Program.converter_meter.metering_vin = 0;
@@ -980,7 +981,7 @@ namespace SMPS_COM
 											tb_Vin.Value = tb_Vin.Maximum;
 										}
 										break;
-									case 0x23:
+									case MET_IIN:
 										// tell application that command 0x23 was received
 										a_value = data[2]<<8|data[1];
 										// convert linearized RAW to Amps
@@ -1050,11 +1051,11 @@ namespace SMPS_COM
 											tb_Pin.Value = tb_Pin.Maximum;
 										}
 										break;
-									case 0x25:
+									case SOFT_VER:
 										// tell application that command 0x25 was received
 										l_version.Text = data[2] + "." + data[1];
 										break;
-									case 0x26:
+									case CONVERTER:
 										// tell application that command 0x26 was received
 										// what product ?
 										switch(data[1])
@@ -1064,29 +1065,29 @@ namespace SMPS_COM
 											// converter type. Every later reading uses the new
 											// Program.converter_meter, so this must run before
 											// converter_window_init.
-											case 0x01:
+											case PSFB_3300W:
 												Program.converter_meter = new Converter_metering_PSFB3300W();
 												// set PSFB type
 												Program.converter_type = converter_type_t._3300W_PSFB;
 												break;
-											case 0x02:
+											case PSFB_1400W_SMD:
 												Program.converter_meter = new Converter_metering_PSFB1400W();
 												// set PSFB type
 												Program.converter_type = converter_type_t._1400W_PSFB;
 												break;
-											case 0x06:
+											case PSFB_1400W_THT:
 												Program.converter_meter = new Converter_metering_PSFB1400W_THT();
 												// set PSFB type
 												Program.converter_type = converter_type_t._1400W_PSFB_THT;
 												break;
-											case 0x03:
+											case LLC_3300W:
 												Program.converter_meter = new Converter_metering_LLC3300W();
 												// set LLC type
 												Program.converter_type = converter_type_t._3300W_LLC;
 												break;
 											// Two product codes share one metering class and
 											// differ only in the converter type.
-											case 0x04:
+											case LLC_Triangular:
 												Program.converter_meter = new Converter_metering_LLC3300W();
 												// set LLC type
 												Program.converter_type = converter_type_t._LLC_Triangular;
@@ -1104,7 +1105,7 @@ namespace SMPS_COM
 										// stays 0 until a 0x01 message has arrived.
 										converter_window_init();
 										break;
-									case 0x27:
+									case NTC_TEMP:
 										// tell application that command 0x27 was received
 										a_value = data[2]<<8|data[1];
 										// Inverts an exponential NTC curve: T = -ln((raw - C) / A)
@@ -1144,7 +1145,7 @@ namespace SMPS_COM
 											tb_NTC.Value = tb_NTC.Maximum;
 										}
 										break;
-									case 0x28:
+									case DIE_TEMP:
 										// tell application that command 0x28 was received
 										
 										// AMBIENT temperature
@@ -1176,13 +1177,13 @@ namespace SMPS_COM
 											tb_ambient.Value = tb_ambient.Maximum;
 										}
 										break;
-									case 0x02:
+									case DT_A_B:
 										// tell application that command 0x02 was received
 										break;
-									case 0x03:
+									case DT_C_D:
 										// tell application that command 0x03 was received
 										break;
-									case 0x24:
+									case SYNC_ON_DCM_DLY:
 										// tell application that command 0x24 was received
 										break;
 								}
@@ -1302,7 +1303,7 @@ namespace SMPS_COM
 			{
 				// Requests data right after opening. The reply starts the receive timer cycle in
 				// msg_received.
-				msg_transmit(new List<Byte>(){0x80,0x00,0x00});
+				msg_transmit(new List<Byte>(){READ,0x00,0x00});
 			}
 		}
 		void onDisconnectClick(object sender, EventArgs e)
@@ -1312,15 +1313,15 @@ namespace SMPS_COM
 		void onButtonClick(object sender, EventArgs e)
 		{
 			// On and off commands share code 0x10 and differ only in the two payload bytes.
-			msg_transmit(new List<Byte>(){0x10,0x80,0x80});
+			msg_transmit(new List<Byte>(){ON_OFF,ON_OFF_START,ON_OFF_START});
 		}
 		void offButtonClick(object sender, EventArgs e)
 		{
-			msg_transmit(new List<Byte>(){0x10,0x01,0x01});
+			msg_transmit(new List<Byte>(){ON_OFF,ON_OFF_STOP,ON_OFF_STOP});
 		}
 		void receiveButton_Click(object sender, EventArgs e)
 		{
-			msg_transmit(new List<Byte>(){0x80,0x00,0x00});
+			msg_transmit(new List<Byte>(){READ,0x00,0x00});
 			p_send.Visible = false;
 		}
 		/// <summary>
@@ -1341,7 +1342,7 @@ namespace SMPS_COM
 			
 			// The STORING overlay blocks incoming readings until the store timer expires or is
 			// stopped.
-			msg_transmit(new List<Byte>(){0x06,0x00,0x00});
+			msg_transmit(new List<Byte>(){SAVE,0x00,0x00});
 			p_store.Visible = false;
 			p_storing.Visible = true;
 			Program.store_timer.Start();
@@ -1352,11 +1353,11 @@ namespace SMPS_COM
 			{
 				// 0x00 in byte 1 means checked, 0xFF unchecked. msg_received uses the same
 				// encoding for 0x13, 0x14 and 0x15 replies.
-				msg_transmit(new List<Byte>(){0x15,0x00,0x00});
+				msg_transmit(new List<Byte>(){DEBUG_SOFT,0x00,0x00});
 			}
 			else
 			{
-				msg_transmit(new List<Byte>(){0x15,0xFF,0x00});
+				msg_transmit(new List<Byte>(){DEBUG_SOFT,0xFF,0x00});
 			}
 			// Changes are not persistent until Store is used, so this panel reminds the user.
 			p_store.Visible = true;
@@ -1365,11 +1366,11 @@ namespace SMPS_COM
 		{
 			if(cb_vin.Checked)
 			{
-				msg_transmit(new List<Byte>(){0x14,0x00,0x00});
+				msg_transmit(new List<Byte>(){DEBUG_VIN,0x00,0x00});
 			}
 			else
 			{
-				msg_transmit(new List<Byte>(){0x14,0xFF,0x00});
+				msg_transmit(new List<Byte>(){DEBUG_VIN,0xFF,0x00});
 			}
 			p_store.Visible = true;
 		}
@@ -1377,11 +1378,11 @@ namespace SMPS_COM
 		{
 			if(cb_fan.Checked)
 			{
-				msg_transmit(new List<Byte>(){0x13,0x00,0x00});
+				msg_transmit(new List<Byte>(){DEBUG_FAN,0x00,0x00});
 			}
 			else
 			{
-				msg_transmit(new List<Byte>(){0x13,0xFF,0x00});
+				msg_transmit(new List<Byte>(){DEBUG_FAN,0xFF,0x00});
 			}
 			p_store.Visible = true;
 		}
@@ -1406,7 +1407,7 @@ namespace SMPS_COM
 				// first. A raw count of 0x1234 goes out as 0x01, 0x34, 0x12. Convert.ToUInt16
 				// throws if the scaled value is outside 0..65535.
 				Program.tx_data[0] = Convert.ToUInt16(Convert.ToDouble(tf_out_v.Value)*Program.converter_meter.MET_VO_RATIO);
-				msg_transmit(new List<Byte>(){0x01,(Byte)Program.tx_data[0],(Byte)(Program.tx_data[0]>>8)});
+				msg_transmit(new List<Byte>(){OUT_V,(Byte)Program.tx_data[0],(Byte)(Program.tx_data[0]>>8)});
 			}
 			p_send.Visible = false;
 			p_store.Visible = true;
@@ -1418,7 +1419,7 @@ namespace SMPS_COM
 		
 		void b_home_Click(object sender, EventArgs e)
 		{
-			this.Invoke(new EventHandler(delegate(Object param0, EventArgs param1)
+			this.Invoke(new EventHandler(delegate
 				{
 					info_browser.Url = new Uri(String.Format("file:///{0}/info/{1}", Program.curr_directory, (Program.info_page + Program.converter_types_str[(int)Program.converter_type] +".html")));
 				}));
