@@ -487,8 +487,8 @@ namespace Pelrebex.Comm
                     serial_COM.BaudRate= (int)baud_rate;
                     // Five bytes is one full frame: 0x55, three payload bytes and the checksum.
                     // The reader is therefore woken about once per frame.
-                    serial_COM.ReceivedBytesThreshold = 5; // 5
-                    serial_COM.WriteBufferSize = 100; // 100
+                    serial_COM.ReceivedBytesThreshold = 5;
+                    serial_COM.WriteBufferSize = 100;
                     serial_COM.DataReceived += new SerialDataReceivedEventHandler(on_serial_data_received);
                 }
 
@@ -590,11 +590,11 @@ namespace Pelrebex.Comm
                 using (var searcher = new ManagementObjectSearcher("SELECT * FROM Win32_PnPEntity "))
                 {
                     var ports = searcher.Get().Cast<ManagementBaseObject>().ToList();
-                    var tList = (from n in ports
+                    var captions = (from n in ports
                                  select (string)n["Caption"]).ToList();
 
                     string port = "";
-                    foreach (string s in tList)
+                    foreach (string s in captions)
                     {
                         if (s != null && s.StartsWith("JLink CDC"))
                         {

@@ -13,8 +13,12 @@ namespace Pelrebex.Comm
 	/// </summary>
 	public abstract class CommPort
 	{
-		/*		********************************		*		Event to notify the UI of the inverter response		********************************		*/		public event MsgReceivedEventHandler receiveData;		/*		********************************		*		Event to notify the UI that the communication adapter has changed
-		********************************		*/		public event EventHandler adapterStatusChanged;
+		/*		********************************		*		Event to notify the UI of the inverter response
+		********************************		*/
+		public event MsgReceivedEventHandler receiveData;
+		/*		********************************		*		Event to notify the UI that the communication adapter has changed
+		********************************		*/
+		public event EventHandler adapterStatusChanged;
 		/*		********************************		*		The CommPort, which is the abstract object containing all the methods commmon to
 		*		the COM port and the FTDI implementation of the comm port
 		********************************		*/
@@ -52,7 +56,7 @@ namespace Pelrebex.Comm
 				{
 					// The open state is captured before close() clears it, so the port is reopened
 					// only if it was open.
-					bool bIsOpen = Convert.ToBoolean(this.adapterOperational);
+					bool bIsOpen = this.adapterOperational;
 					if (bIsOpen) this.close(); // close the communication port before we change the baud rate!
 					_baudRate = value;
 					if (bIsOpen) this.open(); // reopen the communication port with the new baud rate

@@ -79,7 +79,7 @@ namespace Pelrebex.Comm
 			}
 			// The driver sets dataReadingEvent on every received character, which wakes the base
 			// reading loop.
-			if (this.FTDIDevice.SetEventNotification((uint)FTDI.FT_EVENTS.FT_EVENT_RXCHAR, this.dataReadingEvent) != FTDI.FT_STATUS.FT_OK)
+			if (this.FTDIDevice.SetEventNotification(FTDI.FT_EVENTS.FT_EVENT_RXCHAR, this.dataReadingEvent) != FTDI.FT_STATUS.FT_OK)
 			{
 				return false;
 			}
@@ -94,8 +94,8 @@ namespace Pelrebex.Comm
 		{
 			uint iRx = 0;
 			// Reads exactly the count reported as available, and nothing if the query fails.
-			FTDI.FT_STATUS FTDIStaus = this.FTDIDevice.GetRxBytesAvailable(ref iRx);
-			if (FTDIStaus != FTDI.FT_STATUS.FT_OK)
+			FTDI.FT_STATUS FTDIStatus = this.FTDIDevice.GetRxBytesAvailable(ref iRx);
+			if (FTDIStatus != FTDI.FT_STATUS.FT_OK)
 			{
 				return;
 			}
@@ -106,8 +106,8 @@ namespace Pelrebex.Comm
 
 				try
 				{
-					FTDIStaus = this.FTDIDevice.Read(byRxBuffer, iRx, ref iByteRxd);
-					if (FTDIStaus == FTDI.FT_STATUS.FT_OK)
+					FTDIStatus = this.FTDIDevice.Read(byRxBuffer, iRx, ref iByteRxd);
+					if (FTDIStatus == FTDI.FT_STATUS.FT_OK)
 					{
 						this.dataCheck(byRxBuffer.Take((int)iByteRxd).ToArray());
 					}
