@@ -80,8 +80,7 @@ namespace SMPS_COM
 
         public override bool in_range_iin()
         {
-            // Lower bound is a literal 0, matching MIN_IIN; a reading of exactly zero fails.
-            return (metering_iin < MAX_IIN && metering_iin > 0);
+            return (metering_iin < MAX_IIN && metering_iin > MIN_IIN);
         }
 
 
@@ -102,12 +101,12 @@ namespace SMPS_COM
 
         public override bool in_range_pout()
         {
-            return (pwr_out < MAX_POUT && pwr_out > 0);
+            return (pwr_out < MAX_POUT && pwr_out > MIN_POUT);
         }
 
         public override bool in_range_io()
         {
-            return (metering_io < MAX_IO && metering_io > 0);
+            return (metering_io < MAX_IO && metering_io > MIN_IO);
         }
 
         public override bool in_range_vin_buck_on()
@@ -132,7 +131,7 @@ namespace SMPS_COM
 
         public override bool in_range_pin()
         {
-            return (pwr_in < MAX_PIN && pwr_in > 0);
+            return (pwr_in < MAX_PIN && pwr_in > MIN_PIN);
         }
 
         public override bool in_range_ntc(double ntc_temp)

@@ -58,9 +58,7 @@ namespace SMPS_COM
 
         public override bool in_range_iin()
         {
-            // Lower bound is a literal 0 rather than MIN_IIN, so a zero reading fails; both are 0,
-            // so changing MIN_IIN alone has no effect.
-            return (metering_iin < MAX_IIN && metering_iin > 0);
+            return (metering_iin < MAX_IIN && metering_iin > MIN_IIN);
         }
 
 
@@ -83,12 +81,12 @@ namespace SMPS_COM
 
         public override bool in_range_pout()
         {
-            return (pwr_out < MAX_POUT && pwr_out > 0);
+            return (pwr_out < MAX_POUT && pwr_out > MIN_POUT);
         }
 
         public override bool in_range_io()
         {
-            return (metering_io < MAX_IO && metering_io > 0);
+            return (metering_io < MAX_IO && metering_io > MIN_IO);
         }
 
         public override bool in_range_vin_buck_on()
@@ -115,18 +113,17 @@ namespace SMPS_COM
 
         public override bool in_range_pin()
         {
-            return (pwr_in < MAX_PIN && pwr_in > 0);
+            return (pwr_in < MAX_PIN && pwr_in > MIN_PIN);
         }
 
         public override bool in_range_ntc(double ntc_temp)
         {
-            // Uses literal 0, not MIN_NTC; a reading of exactly 0 degrees is rejected.
-            return (ntc_temp < MAX_NTC && ntc_temp > 0);
+            return (ntc_temp < MAX_NTC && ntc_temp > MIN_NTC);
         }
 
         public override bool in_range_ambient(double ambient)
         {
-            return (ambient < MAX_AMBIENT && ambient > 0);
+            return (ambient < MAX_AMBIENT && ambient > MIN_AMBIENT);
         }
 
     }

@@ -74,7 +74,7 @@ namespace SMPS_COM
 
         public override bool in_range_iin()
         {
-            return (metering_iin < MAX_IIN && metering_iin > 0);
+            return (metering_iin < MAX_IIN && metering_iin > MIN_IIN);
         }
         
 
@@ -95,13 +95,12 @@ namespace SMPS_COM
 
         public override bool in_range_pout()
         { 
-            // Lower bound is a literal 0, not MIN_POUT; zero output power is out of range.
-            return (pwr_out < MAX_POUT && pwr_out > 0);
+            return (pwr_out < MAX_POUT && pwr_out > MIN_POUT);
         }
 
         public override bool in_range_io()
         {
-            return (metering_io < MAX_IO && metering_io > 0);
+            return (metering_io < MAX_IO && metering_io > MIN_IO);
         }
 
         public override bool in_range_vin_buck_on()
@@ -128,7 +127,7 @@ namespace SMPS_COM
 
         public override bool in_range_pin()
         {
-            return (pwr_in < MAX_PIN && pwr_in > 0);
+            return (pwr_in < MAX_PIN && pwr_in > MIN_PIN);
         }
 
 
