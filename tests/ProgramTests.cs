@@ -7,7 +7,7 @@ using Microsoft.VisualBasic.PowerPacks;
 using SMPS_COM;
 using Xunit;
 
-/// <summary>The jobs of SMPS_COM, each through the window as Program builds it.</summary>
+/// <summary>What SMPS_COM does, each through the window as Program builds it.</summary>
 public class ProgramTests
 {
     [Fact]

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using SMPS_COM;
 using Xunit;
 
-/// <summary>The rules and error paths that the SMPS_COM jobs rest on.</summary>
+/// <summary>The rules and error paths that the SMPS_COM windows rest on.</summary>
 public class RulesTests
 {
     [Theory]

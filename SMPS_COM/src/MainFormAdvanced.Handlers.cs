@@ -340,14 +340,14 @@ namespace SMPS_COM
             // recomputed as the file loads.
             if (DialogResult.OK == open_file_diag.ShowDialog())
             {
-                string @filename = open_file_diag.FileName;
+                string filename = open_file_diag.FileName;
 
                 try
                 {
                     // Only IOException is caught here. A malformed file, or a value outside a
                     // control's Minimum or Maximum, raises an exception that leaves earlier
                     // controls already changed.
-                    string xml = File.ReadAllText(@filename);
+                    string xml = File.ReadAllText(filename);
                     MOSFET_record xml_record = XML_helper.from_XML<MOSFET_record>(xml);
 
                     // A zero or negative value in the file leaves that control unchanged. This
@@ -417,7 +417,7 @@ namespace SMPS_COM
 
         private void save_file_diag_FileOk(object sender, CancelEventArgs e)
         {
-            string @filename = save_file_diag.FileName;
+            string filename = save_file_diag.FileName;
 
             // NumericUpDown values are decimals, and Convert.ToInt32 rounds any fraction to the
             // nearest integer, with ties going to the even value.
@@ -465,13 +465,13 @@ namespace SMPS_COM
 
             string xml = XML_helper.to_XML(xml_record);
             // File.WriteAllText replaces any existing file at that path.
-            File.WriteAllText(@filename, xml);
+            File.WriteAllText(filename, xml);
         }
 
         private void MainFormAdvanced_Load(object sender, EventArgs e)
         {
             // A 10 ms interval makes the splash timer fire almost at once after the form loads.
-            splash_screen_timer.Interval = 10;
+            splash_screen_timer.Interval = Program.TIMER_INTERVAL;
             splash_screen_timer.Start();
         }
 

@@ -1395,7 +1395,7 @@ namespace SMPS_COM
 		void MainFormBasic_Load(object sender, EventArgs e)
 		{
 			// A 10 ms tick paces the fade. The step size comes from Program.opacity_increment.
-			splash_screen_timer.Interval = 10;
+			splash_screen_timer.Interval = Program.TIMER_INTERVAL;
 			splash_screen_timer.Start();
 		}
 		
