@@ -44,117 +44,117 @@ namespace SMPS_COM
 									// Assigning a NumericUpDown value outside the control's range
 									// throws ArgumentOutOfRangeException. That aborts this frame,
 									// and the buttons below are not re-enabled.
-									tf_dt_d2s.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_dt_d2s.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_REGPAR2:
-									tf_dt_s2d_MAX.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_dt_s2d_MAX.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_REGPAR3:
-									tf_dt_s2d_MIN.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_dt_s2d_MIN.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_REGPAR4:
-									tf_dt_const_ilimit.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_dt_const_ilimit.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_REGPAR5:
-									tf_dt_s2d_offreg1.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_dt_s2d_offreg1.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_REGPAR6:
-									tf_dt_s2d_slopereg1.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_dt_s2d_slopereg1.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_REGPAR7:
-									tf_dt_reg1_ilimit.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_dt_reg1_ilimit.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_REGPAR8:
-									tf_dt_s2d_offreg2.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_dt_s2d_offreg2.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_REGPAR9:
-									tf_dt_s2d_slopereg2.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_dt_s2d_slopereg2.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_REGPAR10:
-									tf_dt_reg2_ilimit.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_dt_reg2_ilimit.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_REGPAR11:
-									tf_power_limit.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_power_limit.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_REGPAR12:
-									tf_THD_enhancement.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_THD_enhancement.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_VOUT:
-									tf_out_v.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_out_v.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_VINMINHIGH:
-									tf_vin_min_high.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_vin_min_high.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_DTAB:
-									tf_dt_A_B.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_dt_A_B.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_DTCD:
-									tf_dt_C_D.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_dt_C_D.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_BDTAB:
-									tf_boost_dt_AB.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_boost_dt_AB.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_BDTCD:
-									tf_boost_dt_CD.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_boost_dt_CD.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_ONDLY:
-									tf_synch_on_dly.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_synch_on_dly.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_OFFDLY:
-									tf_synch_off_dly.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_synch_off_dly.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_ONDCMDLY:
-									tf_synch_on_dcm_dly.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_synch_on_dcm_dly.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_ONIOF:
-									tf_synch_on_io_f.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_synch_on_io_f.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_ONIOR:
-									tf_synch_io_r.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_synch_io_r.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_OFFIOF:
-									tf_synch_off_io_f.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_synch_off_io_f.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_OFFIOR:
 									// Both ONIOR and OFFIOR write the same control, tf_synch_io_r,
 									// so whichever of the two arrives last is the value shown.
-									tf_synch_io_r.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_synch_io_r.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_ONDCIL:
-									tf_synch_dcm.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_synch_dcm.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_OFFDCIL:
-									tf_synch_off.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_synch_off.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_ABILF:
-									tf_dt_AB_il_f.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_dt_AB_il_f.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_CDILF:
-									tf_dt_CD_il_f.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_dt_CD_il_f.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_ABCDILR:
-									tf_dt_ABCD_il_r.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_dt_ABCD_il_r.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_MINPHASE:
-									tf_min_phase.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_min_phase.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_BURSTOFF:
-									tf_burst_stop.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_burst_stop.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_BURSTIOL:
-									tf_burst_low_thr.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_burst_low_thr.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_BURSTIOH:
-									tf_burst_high_thr.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_burst_high_thr.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_BURSTFPHASE:
-									tf_burst_phase.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_burst_phase.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_BURSTLENGTH:
-									tf_burst_lenght.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_burst_lenght.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_BURSTSKIPCYCLE:
-									tf_burst_skip_cyc.Value = (UInt16)((data[2] << 8) | data[1]);
+									tf_burst_skip_cyc.Value = (data[2] << 8) | data[1];
 									break;
 								case (byte)reply.Converter_reply_FAN:
 									// The check box is ticked when the device reports 0. Any
@@ -254,7 +254,7 @@ namespace SMPS_COM
 										// prior value of 48 V and a new sample of 99 V, the result
 										// is (48*50+99)/51 = 49 V. A single sample therefore moves
 										// the reading by only about 2%.
-										double vo_raw_avg = (UInt16)((data[2] << 8) | data[1]);
+										double vo_raw_avg = (data[2] << 8) | data[1];
 										vo_raw_avg = vo_raw_avg / Program.converter_meter.MET_VO_RATIO;
 										Program.converter_meter.metering_vo = (Program.converter_meter.metering_vo * Converter_metering.AVG_RATIO + vo_raw_avg) / (Converter_metering.AVG_RATIO + 1);
 										// The reading is clamped at 0 V, so the display and the
@@ -365,7 +365,7 @@ namespace SMPS_COM
 									}
 									break;
 								case (byte)reply.Converter_reply_IO: {
-										double io_raw_avg = (UInt16)((data[2] << 8) | data[1]);
+										double io_raw_avg = (data[2] << 8) | data[1];
 										// A quadratic calibration maps the raw count to amps:
 										// X2*r² + X*r + B. Smoothing then uses AVG_RATIO_IO as the
 										// weight of the old value, so a larger ratio gives slower
@@ -430,7 +430,7 @@ namespace SMPS_COM
 									}
 									break;
 								case (byte)reply.Converter_reply_VIN: {
-										double vin_raw_avg = (UInt16)((data[2] << 8) | data[1]);
+										double vin_raw_avg = (data[2] << 8) | data[1];
 										vin_raw_avg = vin_raw_avg / Program.converter_meter.MET_VIN_RATIO;
 										Program.converter_meter.metering_vin = (Program.converter_meter.metering_vin * Converter_metering.AVG_RATIO + vin_raw_avg) / (Converter_metering.AVG_RATIO + 1);
 										if (Program.converter_meter.metering_vin < 0)
@@ -512,7 +512,7 @@ namespace SMPS_COM
 									}
 									break;
 								case (byte)reply.Converter_reply_IIN: {
-										double iin_raw_avg = (UInt16)((data[2] << 8) | data[1]);
+										double iin_raw_avg = (data[2] << 8) | data[1];
 										iin_raw_avg = Program.converter_meter.MET_IIN_X2 * iin_raw_avg * iin_raw_avg + Program.converter_meter.MET_IIN_X * iin_raw_avg + Program.converter_meter.MET_IIN_B;
 										// Unlike the output current, a negative calibrated sample
 										// is clamped to zero before smoothing, so it never pulls
@@ -626,7 +626,7 @@ namespace SMPS_COM
 									}
 									break;
 								case (byte)reply.Converter_reply_TSENSE: {
-										double ntc_temp = (UInt16)((data[2] << 8) | data[1]);
+										double ntc_temp = (data[2] << 8) | data[1];
 										// This inverts an exponential NTC model, raw = A*exp(-B*T)
 										// + C, giving T = -ln((raw-C)/A)/B. If raw <= C the log
 										// yields NaN or infinity. NaN passes both clamps, and
@@ -669,7 +669,7 @@ namespace SMPS_COM
 									}
 									break;
 								case (byte)reply.Converter_reply_TAMBIENT: {
-										double amb_temp = (UInt16)((data[2] << 8) | data[1]);
+										double amb_temp = (data[2] << 8) | data[1];
 										// Ambient uses a fixed linear conversion that is the same
 										// for every converter type, with no clamping. For example,
 										// a raw value of 687 gives (687-605)/2.05-6 = 34 °C.
